@@ -77,5 +77,10 @@ namespace Audio_CD_Ripper_OCX
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Samples([In, Out] ref Array intSamples, [In] int datalength, [In] short channels);
+
+        public virtual extern event __cAudioCDRipper_ProgressEventHandler Progress;
+        public virtual extern event __cAudioCDRipper_DoneEventHandler Done;
+        public virtual extern event __cAudioCDRipper_StopedEventHandler Stoped;
+        public virtual extern event __cAudioCDRipper_ErrorEventHandler Error;
     }
 }

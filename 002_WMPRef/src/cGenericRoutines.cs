@@ -761,7 +761,9 @@ namespace WMPRef
 			int SongSeconds = (int) tmpSongLength;
 			
 			wmp = null;
-			System.Runtime.InteropServices.Marshal.ReleaseComObject(m);
+			// Only a COM media object holds a reference to release; the player stand-in's does not.
+			if (System.Runtime.InteropServices.Marshal.IsComObject(m))
+				System.Runtime.InteropServices.Marshal.ReleaseComObject(m);
 			return SongSeconds;
 		}
 		

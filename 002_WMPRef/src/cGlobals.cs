@@ -35,5 +35,14 @@ namespace WMPRef
         public static bool Unlocked = false;
         public static int TrialSongsPlayed = 0;
         public static bool TrialLimitReached = false;
+
+        /// <summary>
+        /// The screen sets ResMode can take: 1 runs the 800x600 screens, 2 the 1024x768 screens.
+        /// </summary>
+        public enum Resolution
+        {
+            TWOTHIRTYxSIX = 1,
+            TEN24xSEVENSIXTYEIGHT = 2
+        }
     }
 }

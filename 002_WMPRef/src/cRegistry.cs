@@ -62,10 +62,9 @@ namespace WMPRef
 			{
 				try
 				{
-					// Registry value names are case-insensitive, so upper-casing does not change
-					// which value is found. A null KeyName or a stored value that is not a string
+					// The value is read under the name it was written with. A null KeyName or a stored value that is not a string
 					// throws here, which shows the dialog and returns null.
-					return (string)sk1.GetValue(KeyName.ToUpper());
+					return (string)sk1.GetValue(KeyName);
 				}
 				catch (Exception e)
 				{
@@ -95,7 +94,7 @@ namespace WMPRef
 			{
 				try
 				{
-					return (string)sk1.GetValue(KeyName.ToUpper());
+					return (string)sk1.GetValue(KeyName);
 				}
 				catch (Exception e)
 				{
@@ -208,7 +207,7 @@ namespace WMPRef
 				
 				try
 				{
-					result = (string)sk1.GetValue(KeyName.ToUpper());
+					result = (string)sk1.GetValue(KeyName);
 					return result;
 				}
 				catch (Exception e)

@@ -1,13 +1,10 @@
 using System;
-using IniFile;
 using System.Drawing;
 using System.Drawing.Text;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using AxWMPLib;
 using WMPLib;
-using idv.sean.cs;
-using WMPRef.classes;
 
 namespace WMPRef
 {

@@ -5,12 +5,7 @@ using System.Diagnostics;
 
 using WMPLib;
 
-using CollectionFactory;
-using CollectionFactory.DAO;
-using CollectionFactory.UI;
-using CollectionFactory.UI.Vbadvwr;
 
-using AxAudio_CD_Ripper_OCXLib;
 
 namespace WMPRef
 {

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using AxWMPLib;
-using com.codeOnTime.tagLib;
 using System.Data.SqlClient;
 using WMPLib;
 

@@ -5,7 +5,6 @@ using WMPLib;
 using System.Data.SqlClient;
 using Microsoft.VisualBasic;
 using AxSLIDERLib;
-using WMPRef.Properties;
 using ID3;
 using Microsoft.VisualBasic.FileIO;
 

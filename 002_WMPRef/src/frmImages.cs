@@ -57,9 +57,9 @@ namespace WMPRef
         {
             // The folder comes from the executable's location, not the current working directory,
             // so the skin loads the same way however the program is started. The trailing
-            // backslash lets bare file names be appended directly: an executable in folder X gives
-            // X\Images\Play.png for "Play.png".
-            String strImageDir = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "\\Images\\";
+            // separator lets bare file names be appended directly: an executable in folder X gives
+            // X/Images/Play.png for "Play.png".
+            String strImageDir = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath), "Images") + System.IO.Path.DirectorySeparatorChar;
 
 
             // Image.FromFile throws FileNotFoundException when the file is missing and

@@ -3,12 +3,9 @@ using System.Drawing;
 using System.Collections;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Bass.Net;
-using Bass.Net.Visualization;
 using WMPLib;
 using AxWMPLib;
 using Microsoft.Win32;
-using CDDataUtility;
 
 namespace WMPRef
 {

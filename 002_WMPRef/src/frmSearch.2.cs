@@ -1297,63 +1297,6 @@ namespace WMPRef
 
 		#endregion
 
-		/// <summary>
-		/// These keys are declared as DBLabel but passed to helpers that take Label, so DBLabel has
-		/// to derive from Label.
-		/// </summary>
-		private DBLabel lbl1;
-		private DBLabel lbl2;
-		private DBLabel lbl4;
-		private DBLabel lbl5;
-		private DBLabel lbl6;
-		private DBLabel lbl7;
-		private DBLabel lbl8;
-		private DBLabel lbl9;
-		private DBLabel lbl0;
-		private DBLabel lblP;
-		private DBLabel lblO;
-		private DBLabel lblI;
-		private DBLabel lblU;
-		private DBLabel lblY;
-		private DBLabel lblT;
-		private DBLabel lblR;
-		private DBLabel lblE;
-		private DBLabel lblW;
-		private DBLabel lblQ;
-		private DBLabel lblL;
-		private DBLabel lblK;
-		private DBLabel lblJ;
-		private DBLabel lblH;
-		private DBLabel lblG;
-		private DBLabel lblF;
-		private DBLabel lblD;
-		private DBLabel lblS;
-		private DBLabel lblA;
-		private DBLabel lblV;
-		private DBLabel lblC;
-		private DBLabel lblX;
-		private DBLabel lblZ;
-		private DBLabel lblB;
-		private DBLabel lblN;
-		private DBLabel lblM;
-		private DBLabel lbl3;
-		public DBLabel lblBack;
-		public DBLabel lblBackspace;
-		public DBLabel lblSpacebar;
-		public DBLabel lblTitle;
-		public DBLabel lblArtist;
-		public DBLabel lblClear;
-		private DBLabel lblApostrphe;
-		/// <summary>
-		/// Public so other code can read or set the search mode. Its text must stay one of "1", "2"
-		/// or "3" for the title and artist buttons to restyle on hover.
-		/// </summary>
-		public DBLabel lblSearchFor;
-		/// <summary>
-		/// A label, not a text box, so it takes no typing. Its text changes only through the key
-		/// handlers in this form and any outside code using this public field.
-		/// </summary>
-		public DBLabel txtSearch;
 		
 	}
 }

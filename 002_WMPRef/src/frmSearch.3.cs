@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using WMPLib;
-using ID3Edit;
-using cFormRef;
 using System.Data.OleDb;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
@@ -23,17 +21,17 @@ namespace WMPRef
     {
       switch (lblSearchFor.Text.ToString()) {
         case "1": {
-            lblArtist.Image = global::cFormRef.FRMImages.lblButtonBlue.Image;
+            lblArtist.Image = cFormRef.FRMImages.lblButtonBlue.Image;
             lblArtist.ForeColor = Color.LemonChiffon;
             break;
           }
         case "2": {
-            lblArtist.Image = global::cFormRef.FRMImages.lblButtonGreen.Image;
+            lblArtist.Image = cFormRef.FRMImages.lblButtonGreen.Image;
             lblArtist.ForeColor = Color.LemonChiffon;
             break;
           }
         case "3": {
-            lblArtist.Image = global::cFormRef.FRMImages.lblButtonBlue.Image;
+            lblArtist.Image = cFormRef.FRMImages.lblButtonBlue.Image;
             lblArtist.ForeColor = Color.LemonChiffon;
             break;
           }
@@ -67,17 +65,17 @@ namespace WMPRef
     {
       switch (lblSearchFor.Text.ToString()) {
         case "1": {
-            lblCDTitle.Image = global::cFormRef.FRMImages.lblButtonBlue2.Image;
+            lblCDTitle.Image = cFormRef.FRMImages.lblButtonBlue2.Image;
             lblCDTitle.ForeColor = Color.Navy;
             break;
           }
         case "2": {
-            lblCDTitle.Image = global::cFormRef.FRMImages.lblButtonBlue2.Image;
+            lblCDTitle.Image = cFormRef.FRMImages.lblButtonBlue2.Image;
             lblCDTitle.ForeColor = Color.Navy;
             break;
           }
         case "3": {
-            lblCDTitle.Image = global::cFormRef.FRMImages.lblButtonGreen2.Image;
+            lblCDTitle.Image = cFormRef.FRMImages.lblButtonGreen2.Image;
             lblCDTitle.ForeColor = Color.DarkGreen;
             break;
           }
@@ -88,17 +86,17 @@ namespace WMPRef
     {
       switch (lblSearchFor.Text.ToString()) {
         case "1": {
-            lblCDTitle.Image = global::cFormRef.FRMImages.lblButtonBlue.Image;
+            lblCDTitle.Image = cFormRef.FRMImages.lblButtonBlue.Image;
             lblCDTitle.ForeColor = Color.LemonChiffon;
             break;
           }
         case "2": {
-            lblCDTitle.Image = global::cFormRef.FRMImages.lblButtonBlue.Image;
+            lblCDTitle.Image = cFormRef.FRMImages.lblButtonBlue.Image;
             lblCDTitle.ForeColor = Color.LemonChiffon;
             break;
           }
         case "3": {
-            lblCDTitle.Image = global::cFormRef.FRMImages.lblButtonGreen.Image;
+            lblCDTitle.Image = cFormRef.FRMImages.lblButtonGreen.Image;
             lblCDTitle.ForeColor = Color.LemonChiffon;
             break;
           }
@@ -118,29 +116,29 @@ namespace WMPRef
     {
       switch (lblSearchFor.Text.ToString()) {
         case "1": {
-            lblTitle.Image = global::cFormRef.FRMImages.lblButtonGreen.Image;
+            lblTitle.Image = cFormRef.FRMImages.lblButtonGreen.Image;
             lblTitle.ForeColor = Color.LemonChiffon;
-            lblArtist.Image = global::cFormRef.FRMImages.lblButtonBlue.Image;
+            lblArtist.Image = cFormRef.FRMImages.lblButtonBlue.Image;
             lblArtist.ForeColor = Color.LemonChiffon;
-            lblCDTitle.Image = global::cFormRef.FRMImages.lblButtonBlue.Image;
+            lblCDTitle.Image = cFormRef.FRMImages.lblButtonBlue.Image;
             lblCDTitle.ForeColor = Color.LemonChiffon;
             break;
           }
         case "2": {
-            lblTitle.Image = global::cFormRef.FRMImages.lblButtonBlue.Image;
+            lblTitle.Image = cFormRef.FRMImages.lblButtonBlue.Image;
             lblTitle.ForeColor = Color.LemonChiffon;
-            lblArtist.Image = global::cFormRef.FRMImages.lblButtonGreen.Image;
+            lblArtist.Image = cFormRef.FRMImages.lblButtonGreen.Image;
             lblArtist.ForeColor = Color.LemonChiffon;
-            lblCDTitle.Image = global::cFormRef.FRMImages.lblButtonBlue.Image;
+            lblCDTitle.Image = cFormRef.FRMImages.lblButtonBlue.Image;
             lblCDTitle.ForeColor = Color.LemonChiffon;
             break;
           }
         case "3": {
-            lblTitle.Image = global::cFormRef.FRMImages.lblButtonBlue.Image;
+            lblTitle.Image = cFormRef.FRMImages.lblButtonBlue.Image;
             lblTitle.ForeColor = Color.LemonChiffon;
-            lblArtist.Image = global::cFormRef.FRMImages.lblButtonBlue.Image;
+            lblArtist.Image = cFormRef.FRMImages.lblButtonBlue.Image;
             lblArtist.ForeColor = Color.LemonChiffon;
-            lblCDTitle.Image = global::cFormRef.FRMImages.lblButtonGreen.Image;
+            lblCDTitle.Image = cFormRef.FRMImages.lblButtonGreen.Image;
             lblCDTitle.ForeColor = Color.LemonChiffon;
             break;
           }

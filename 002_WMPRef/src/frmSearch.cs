@@ -32,6 +32,10 @@ namespace WMPRef
 		/// On-screen keyboard keys, one label per character. lbl3 is declared further down but
 		/// plays the same role.
 		/// </summary>
+		/// <summary>
+		/// These keys are declared as DBLabel but passed to helpers that take Label, so DBLabel has
+		/// to derive from Label.
+		/// </summary>
 		private DBLabel lbl1;
 
 		private DBLabel lbl2;
@@ -126,8 +130,16 @@ namespace WMPRef
 
 		private DBLabel label1;
 
+		/// <summary>
+		/// Public so other code can read or set the search mode. Its text must stay one of "1", "2"
+		/// or "3" for the title and artist buttons to restyle on hover.
+		/// </summary>
 		public DBLabel lblSearchFor;
 
+		/// <summary>
+		/// A label, not a text box, so it takes no typing. Its text changes only through the key
+		/// handlers in this form and any outside code using this public field.
+		/// </summary>
 		public DBLabel txtSearch;
 
 		private DBPanel pnlTitle;

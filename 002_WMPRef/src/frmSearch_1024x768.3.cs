@@ -3,74 +3,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using wmp = AxWMPLib;
-using CalraLioMedia;
 
 namespace WMPRef
 {
     public partial class frmSearch_1024x768 : System.Windows.Forms.Form
     {
-        /// <summary>
-        /// Each of the eight result tiles is built from one panel (pnlTitleN), one picture
-        /// (picArtistN) and two labels (lblArtistTitleN, lblArtistArtistN). The digit N is the
-        /// result's position plus one, so row i of lstSongsAlpha always lands in tile i + 1.
-        /// </summary>
-        private DBPictureBox picArtist7;
-        private DBLabel lblArtistTitle7;
-        private DBLabel lblArtistArtist7;
-        private DBPictureBox picArtist5;
-        private DBLabel lblArtistTitle5;
-        private DBLabel lblArtistArtist5;
-        private DBPictureBox picArtist8;
-        private DBLabel lblArtistTitle8;
-        private DBLabel lblArtistArtist8;
-        /// <summary>
-        /// Shown only when the result list holds more than eight rows. It is hidden whenever the
-        /// count is eight or fewer.
-        /// </summary>
-        public DBLabel lblScrollRight;
-        private DBPictureBox picArtist6;
-        private DBLabel lblArtistTitle6;
-        private DBLabel lblArtistArtist6;
-        /// <summary>
-        /// This list is the source of the tiles. Every row must carry at least seven subitems,
-        /// because UpdateArtistPanel reads subitems 1 to 6 by index and a shorter row throws
-        /// ArgumentOutOfRangeException.
-        /// </summary>
-        public System.Windows.Forms.ListView lstSongsAlpha;
-        private DBLabel lblArtistTitle2;
-        private DBPictureBox picArtist3;
-        private DBLabel lblArtistTitle3;
-        private DBLabel lblArtistArtist3;
-        private DBPictureBox picArtist1;
-        private DBLabel lblArtistArtist2;
-        private DBLabel lblArtistTitle1;
-        private DBLabel lblArtistArtist1;
-        private DBPictureBox picArtist2;
-        private DBPictureBox picArtist4;
-        private DBLabel lblArtistTitle4;
-        private DBLabel lblArtistArtist4;
-        /// <summary>
-        /// Holds the current page number as text. UpdateArtistPanel resets it to "1" so a new
-        /// result set always starts on the first page, which matches the "Displaying 1-8" wording.
-        /// </summary>
-        public DBLabel lblCurrSongPage;
-        private DBLabel lblMatches;
-        private DBLayoutPanel pnlTitle1;
-        private DBLayoutPanel pnlTitle2;
-        private DBLayoutPanel pnlTitle3;
-        private DBLayoutPanel pnlTitle4;
-        private DBLayoutPanel pnlTitle5;
-        private DBLayoutPanel pnlTitle6;
-        private DBLayoutPanel pnlTitle7;
-        private DBLayoutPanel pnlTitle8;
-
-        /// <summary>
-        /// The search mode is held as label text and compared as a string. Only "1", "2" and "3"
-        /// are acted on; any other value leaves the alignment, the tiles and the match label
-        /// unchanged.
-        /// </summary>
-        public DBLabel lblSearchBy;
-
         /// <summary>
         /// Sets the layout of all eight tiles for the current search mode. Modes "1" and "3" give
         /// column 0 a fixed share of the panel and align the text left. Mode "2" collapses column 0

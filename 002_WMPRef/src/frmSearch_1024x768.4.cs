@@ -5,7 +5,6 @@ using WMPRef;
 //===============================================
 using Microsoft.Win32;
 using System.Data.OleDb;
-using id3lib;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using AxWMPLib;

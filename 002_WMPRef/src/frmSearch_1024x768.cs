@@ -32,12 +32,21 @@ namespace WMPRef
         private System.Windows.Forms.ColumnHeader columnHeader2;
         private System.Windows.Forms.ColumnHeader columnHeader1;
         public System.Windows.Forms.ColumnHeader columnHeader5;
+        /// <summary>
+        /// Shown only when the result list holds more than eight rows. It is hidden whenever the
+        /// count is eight or fewer.
+        /// </summary>
         public DBLabel lblScrollRight;
         private System.Windows.Forms.ColumnHeader columnHeader6;
         private System.Windows.Forms.ColumnHeader columnHeader7;
         private DBPictureBox picArtist6;
         private DBLabel lblArtistTitle6;
         private DBLabel lblArtistArtist6;
+        /// <summary>
+        /// This list is the source of the tiles. Every row must carry at least seven subitems,
+        /// because UpdateArtistPanel reads subitems 1 to 6 by index and a shorter row throws
+        /// ArgumentOutOfRangeException.
+        /// </summary>
 		public System.Windows.Forms.ListView lstSongsAlpha;
         private DBLabel lblArtistTitle2;
         private DBPictureBox picArtist3;
@@ -52,6 +61,10 @@ namespace WMPRef
         private DBPictureBox picArtist4;
         private DBLabel lblArtistTitle4;
         private DBLabel lblArtistArtist4;
+        /// <summary>
+        /// Holds the current page number as text. UpdateArtistPanel resets it to "1" so a new
+        /// result set always starts on the first page, which matches the "Displaying 1-8" wording.
+        /// </summary>
         public DBLabel lblCurrSongPage;
         private DBLabel lblMaxPage;
         public DBLabel lblSearchFor;
@@ -180,6 +193,11 @@ namespace WMPRef
 		#endregion
 
         private DBLabel dbLabel1;
+        /// <summary>
+        /// The search mode is held as label text and compared as a string. Only "1", "2" and "3"
+        /// are acted on; any other value leaves the alignment, the tiles and the match label
+        /// unchanged.
+        /// </summary>
         public DBLabel lblSearchBy;
         #endregion
 
