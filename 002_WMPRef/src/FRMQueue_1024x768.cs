@@ -978,10 +978,9 @@ namespace WMPRef
             else
             {
                 int i = 0;
-                // Items are removed from lvQueue.Items while this foreach walks the same
-                // collection, so the number of items visited and removed depends on how that
-                // collection behaves under removal.
-                foreach (System.Windows.Forms.ListViewItem k in lvQueue.Items)
+                // The loop walks a copy of lvQueue.Items, so removing items from the list does
+                // not make it skip any.
+                foreach (System.Windows.Forms.ListViewItem k in new System.Collections.ArrayList(lvQueue.Items))
                 {
                     // Slot 0 holds the track now playing, so the loop counts items and skips only
                     // the first. A queue of 6 items keeps item 0 and tries to remove the other 5.

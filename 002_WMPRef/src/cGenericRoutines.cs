@@ -9,7 +9,7 @@ namespace WMPRef
 	public class cGenericRoutines
 	{
 		private string ClassName = "cGenericRoutines";
-		public string AppPath = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
+		public string AppPath = System.IO.Path.GetDirectoryName(typeof(cGlobals).Assembly.Location);
 		private cRegistry Reg = new cRegistry();
 		
 		public void  DeleteFile(string PathAndFile)

@@ -14,7 +14,7 @@ namespace WMPRef
 	{
 		private string ClassName = "cMusicLibrary";
 		private string Subroutine = "";
-		public string AppPath = System.IO.Path.GetDirectoryName(Application.ExecutablePath);
+		public string AppPath = System.IO.Path.GetDirectoryName(typeof(cGlobals).Assembly.Location);
 
 		cRegistry Reg = new cRegistry();
 

@@ -292,7 +292,7 @@ namespace WMPRef
             for (i = 1; i <= (nCoverCount); i++)
             {
                 Application.DoEvents();
-                System.Data.DataSet result = WMPRef.lib.GetRandomAlbum();
+                System.Data.DataSet result = lib.GetRandomAlbum();
                 Application.DoEvents();
 
                 System.Data.DataRow dr = result.Tables[0].Rows[0];

@@ -16,54 +16,54 @@ namespace WMPRef
 
             switch (Index)
             {
-                case 1: cFormRef.FRMSongs_1024x768.GetArtistAlbumSongs(WMPRef.Gen.CleanText2(lblArtist1.Text),
-                                                          WMPRef.Gen.CleanText2(lblTitle1.Text),
+                case 1: cFormRef.FRMSongs_1024x768.GetArtistAlbumSongs(Gen.CleanText2(lblArtist1.Text),
+                                                          Gen.CleanText2(lblTitle1.Text),
                                                       lblArtist1.Tag.ToString(), picAlbumCover1.Image);
-                { cFormRef.FRMSongs_1024x768.GetArtistOtherAlbums(WMPRef.Gen.CleanText2(lblArtist1.Text), true); break; }
+                { cFormRef.FRMSongs_1024x768.GetArtistOtherAlbums(Gen.CleanText2(lblArtist1.Text), true); break; }
                     
-                case 2: cFormRef.FRMSongs_1024x768.GetArtistAlbumSongs(WMPRef.Gen.CleanText2(lblArtist2.Text),
-                                                          WMPRef.Gen.CleanText2(lblTitle2.Text), lblArtist2.Tag.ToString(), picAlbumCover2.Image); 
-                { cFormRef.FRMSongs_1024x768.GetArtistOtherAlbums(WMPRef.Gen.CleanText2(lblArtist2.Text), true); break; }
+                case 2: cFormRef.FRMSongs_1024x768.GetArtistAlbumSongs(Gen.CleanText2(lblArtist2.Text),
+                                                          Gen.CleanText2(lblTitle2.Text), lblArtist2.Tag.ToString(), picAlbumCover2.Image); 
+                { cFormRef.FRMSongs_1024x768.GetArtistOtherAlbums(Gen.CleanText2(lblArtist2.Text), true); break; }
                 
-                case 3: cFormRef.FRMSongs_1024x768.GetArtistAlbumSongs(WMPRef.Gen.CleanText2(lblArtist3.Text),
-                                                          WMPRef.Gen.CleanText2(lblTitle3.Text), lblArtist3.Tag.ToString(), picAlbumCover3.Image); 
-                { cFormRef.FRMSongs_1024x768.GetArtistOtherAlbums(WMPRef.Gen.CleanText2(lblArtist3.Text), true); break; }
+                case 3: cFormRef.FRMSongs_1024x768.GetArtistAlbumSongs(Gen.CleanText2(lblArtist3.Text),
+                                                          Gen.CleanText2(lblTitle3.Text), lblArtist3.Tag.ToString(), picAlbumCover3.Image); 
+                { cFormRef.FRMSongs_1024x768.GetArtistOtherAlbums(Gen.CleanText2(lblArtist3.Text), true); break; }
                     
-                case 4: cFormRef.FRMSongs_1024x768.GetArtistAlbumSongs(WMPRef.Gen.CleanText2(lblArtist4.Text),
-                                                          WMPRef.Gen.CleanText2(lblTitle4.Text), lblArtist4.Tag.ToString(), picAlbumCover4.Image);
-                { cFormRef.FRMSongs_1024x768.GetArtistOtherAlbums(WMPRef.Gen.CleanText2(lblArtist4.Text), true); break; }
+                case 4: cFormRef.FRMSongs_1024x768.GetArtistAlbumSongs(Gen.CleanText2(lblArtist4.Text),
+                                                          Gen.CleanText2(lblTitle4.Text), lblArtist4.Tag.ToString(), picAlbumCover4.Image);
+                { cFormRef.FRMSongs_1024x768.GetArtistOtherAlbums(Gen.CleanText2(lblArtist4.Text), true); break; }
                     
-                case 5: cFormRef.FRMSongs_1024x768.GetArtistAlbumSongs(WMPRef.Gen.CleanText2(lblArtist5.Text),
-                                                          WMPRef.Gen.CleanText2(lblTitle5.Text), lblArtist5.Tag.ToString(), picAlbumCover5.Image); 
-                { cFormRef.FRMSongs_1024x768.GetArtistOtherAlbums(WMPRef.Gen.CleanText2(lblArtist5.Text), true); break; }
+                case 5: cFormRef.FRMSongs_1024x768.GetArtistAlbumSongs(Gen.CleanText2(lblArtist5.Text),
+                                                          Gen.CleanText2(lblTitle5.Text), lblArtist5.Tag.ToString(), picAlbumCover5.Image); 
+                { cFormRef.FRMSongs_1024x768.GetArtistOtherAlbums(Gen.CleanText2(lblArtist5.Text), true); break; }
 
-                case 6: cFormRef.FRMSongs_1024x768.GetArtistAlbumSongs(WMPRef.Gen.CleanText2(lblArtist6.Text),
-                                                          WMPRef.Gen.CleanText2(lblTitle6.Text), lblArtist6.Tag.ToString(), picAlbumCover6.Image); 
-                { cFormRef.FRMSongs_1024x768.GetArtistOtherAlbums(WMPRef.Gen.CleanText2(lblArtist6.Text), true); break; }
+                case 6: cFormRef.FRMSongs_1024x768.GetArtistAlbumSongs(Gen.CleanText2(lblArtist6.Text),
+                                                          Gen.CleanText2(lblTitle6.Text), lblArtist6.Tag.ToString(), picAlbumCover6.Image); 
+                { cFormRef.FRMSongs_1024x768.GetArtistOtherAlbums(Gen.CleanText2(lblArtist6.Text), true); break; }
 
-                case 7: cFormRef.FRMSongs_1024x768.GetArtistAlbumSongs(WMPRef.Gen.CleanText2(lblArtist7.Text),
-                                                          WMPRef.Gen.CleanText2(lblTitle7.Text), lblArtist7.Tag.ToString(), picAlbumCover7.Image); 
-                { cFormRef.FRMSongs_1024x768.GetArtistOtherAlbums(WMPRef.Gen.CleanText2(lblArtist7.Text), true); break; }
+                case 7: cFormRef.FRMSongs_1024x768.GetArtistAlbumSongs(Gen.CleanText2(lblArtist7.Text),
+                                                          Gen.CleanText2(lblTitle7.Text), lblArtist7.Tag.ToString(), picAlbumCover7.Image); 
+                { cFormRef.FRMSongs_1024x768.GetArtistOtherAlbums(Gen.CleanText2(lblArtist7.Text), true); break; }
 
-                case 8: cFormRef.FRMSongs_1024x768.GetArtistAlbumSongs(WMPRef.Gen.CleanText2(lblArtist8.Text),
-                                                          WMPRef.Gen.CleanText2(lblTitle8.Text), lblArtist8.Tag.ToString(), picAlbumCover8.Image);
-                { cFormRef.FRMSongs_1024x768.GetArtistOtherAlbums(WMPRef.Gen.CleanText2(lblArtist8.Text), true); break; }
+                case 8: cFormRef.FRMSongs_1024x768.GetArtistAlbumSongs(Gen.CleanText2(lblArtist8.Text),
+                                                          Gen.CleanText2(lblTitle8.Text), lblArtist8.Tag.ToString(), picAlbumCover8.Image);
+                { cFormRef.FRMSongs_1024x768.GetArtistOtherAlbums(Gen.CleanText2(lblArtist8.Text), true); break; }
 
-                case 9: cFormRef.FRMSongs_1024x768.GetArtistAlbumSongs(WMPRef.Gen.CleanText2(lblArtist9.Text),
-                                                          WMPRef.Gen.CleanText2(lblTitle9.Text), lblArtist9.Tag.ToString(), picAlbumCover9.Image); 
-                { cFormRef.FRMSongs_1024x768.GetArtistOtherAlbums(WMPRef.Gen.CleanText2(lblArtist9.Text), true); break; }
+                case 9: cFormRef.FRMSongs_1024x768.GetArtistAlbumSongs(Gen.CleanText2(lblArtist9.Text),
+                                                          Gen.CleanText2(lblTitle9.Text), lblArtist9.Tag.ToString(), picAlbumCover9.Image); 
+                { cFormRef.FRMSongs_1024x768.GetArtistOtherAlbums(Gen.CleanText2(lblArtist9.Text), true); break; }
 
-                case 10: cFormRef.FRMSongs_1024x768.GetArtistAlbumSongs(WMPRef.Gen.CleanText2(lblArtist10.Text),
-                                                          WMPRef.Gen.CleanText2(lblTitle10.Text), lblArtist10.Tag.ToString(), picAlbumCover10.Image); 
-                { cFormRef.FRMSongs_1024x768.GetArtistOtherAlbums(WMPRef.Gen.CleanText2(lblArtist10.Text), true); break; }
+                case 10: cFormRef.FRMSongs_1024x768.GetArtistAlbumSongs(Gen.CleanText2(lblArtist10.Text),
+                                                          Gen.CleanText2(lblTitle10.Text), lblArtist10.Tag.ToString(), picAlbumCover10.Image); 
+                { cFormRef.FRMSongs_1024x768.GetArtistOtherAlbums(Gen.CleanText2(lblArtist10.Text), true); break; }
 
-                case 11: cFormRef.FRMSongs_1024x768.GetArtistAlbumSongs(WMPRef.Gen.CleanText2(lblArtist11.Text),
-                                                          WMPRef.Gen.CleanText2(lblTitle11.Text), lblArtist11.Tag.ToString(), picAlbumCover11.Image);
-                { cFormRef.FRMSongs_1024x768.GetArtistOtherAlbums(WMPRef.Gen.CleanText2(lblArtist11.Text), true); break; }
+                case 11: cFormRef.FRMSongs_1024x768.GetArtistAlbumSongs(Gen.CleanText2(lblArtist11.Text),
+                                                          Gen.CleanText2(lblTitle11.Text), lblArtist11.Tag.ToString(), picAlbumCover11.Image);
+                { cFormRef.FRMSongs_1024x768.GetArtistOtherAlbums(Gen.CleanText2(lblArtist11.Text), true); break; }
 
-                case 12: cFormRef.FRMSongs_1024x768.GetArtistAlbumSongs(WMPRef.Gen.CleanText2(lblArtist12.Text),
-                                                          WMPRef.Gen.CleanText2(lblTitle12.Text), lblArtist12.Tag.ToString(), picAlbumCover12.Image);
-                { cFormRef.FRMSongs_1024x768.GetArtistOtherAlbums(WMPRef.Gen.CleanText2(lblArtist12.Text), true); break; }
+                case 12: cFormRef.FRMSongs_1024x768.GetArtistAlbumSongs(Gen.CleanText2(lblArtist12.Text),
+                                                          Gen.CleanText2(lblTitle12.Text), lblArtist12.Tag.ToString(), picAlbumCover12.Image);
+                { cFormRef.FRMSongs_1024x768.GetArtistOtherAlbums(Gen.CleanText2(lblArtist12.Text), true); break; }
             }
 
             this.Visible = false;

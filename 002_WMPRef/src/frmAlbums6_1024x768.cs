@@ -12,6 +12,60 @@ namespace WMPRef
         int nCurrPage;
         float nCurrIndex;
 
+        #region "Fields"
+
+        private string ClassName = "frmAlbums6_1024x768";
+
+        private cGenericRoutines Gen = new cGenericRoutines();
+        private cMusicLibrary lib = new cMusicLibrary();
+        private cFormRef c = new cFormRef();
+        private cRegistry Reg = new cRegistry();
+
+        /// <summary>
+        /// Folder of the skin pictures, with its trailing separator, so that a bare file name can
+        /// be appended ("Pause.png"). It is the same Images folder next to the program that
+        /// frmImages reads.
+        /// </summary>
+        private string ImagePath = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(cGlobals).Assembly.Location), "Images") + System.IO.Path.DirectorySeparatorChar;
+
+        /// <summary>
+        /// Covers on one page: the twelve slots picAlbumCover1-12. The fill and display methods
+        /// start a new page after this many albums, and ScrollToIndex fills this many slots.
+        /// </summary>
+        private int nCoverCount = 12;
+
+        // Read by tmrSpin1_Tick, which nothing starts: tmrSpin1 is never enabled, and Spin 'Em
+        // runs SpinAlbums straight from lblSlots_MouseUp.
+        private bool bSpinning = false;
+        private DateTime SpinStart = DateTime.Now;
+
+        // Which buttons and panels this screen shows. The screen elements options set them from
+        // the registry and show or hide the controls to match.
+        public bool bShowBrowseArtists = true;
+        public bool bShowMenu = true;
+        public bool bShowNowPlaying = true;
+        public bool bShowPlayback = true;
+        public bool bShowQueueCount = true;
+        public bool bShowSearch = true;
+        public bool bShowSpinEm = true;
+        public bool bShowTop10 = true;
+        public bool bShowVolume = true;
+
+        #endregion
+
+        #region "New"
+
+        public frmAlbums6_1024x768()
+        {
+            InitializeComponent();
+
+            // Other screens reach this one through cFormRef. The 800x600 twin frmAlbums6 inherits
+            // this constructor, so it registers here as well.
+            cFormRef.FRMAlbums6_1024x768 = this;
+        }
+
+        #endregion
+
         /// <summary>
         /// Fills the twelve cover slots from the active list, starting one row before Index, so
         /// slot 2 shows row Index. Example: Index 10 puts rows 9 through 20 in slots 1 to 12.
@@ -478,6 +532,7 @@ namespace WMPRef
          private void lblMenu_Click(object sender, EventArgs e)
          {
              // Show main
+             cFormRef.formStateMain.Maximize(cFormRef.FRMMain_1024x768);
              cFormRef.FRMMain_1024x768.Show();
 
              // Hide this form
@@ -1093,6 +1148,249 @@ namespace WMPRef
             }
 
         }
+
+        #region "Load"
+
+        /// <summary>
+        /// The designer's pictures are not stored with this screen, so the skin is put on here
+        /// from cFormRef.FRMImages and the Images folder. Each button gets the resting look its
+        /// MouseLeave handler gives it.
+        /// </summary>
+        private void frmAlbums6_1024x768_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                this.BackgroundImage = cFormRef.FRMImages.lblFrame.Image;
+                pnlNowPlaying.BackgroundImage = cFormRef.FRMImages.lblNowPlayingBack.Image;
+
+                // The frame shown behind a cover while the pointer is on it (AlbumFrameMouseEnter).
+                picBack1.BackgroundImage = cFormRef.FRMImages.lblAlbumFrame6.Image;
+                picBack2.BackgroundImage = cFormRef.FRMImages.lblAlbumFrame6.Image;
+                picBack3.BackgroundImage = cFormRef.FRMImages.lblAlbumFrame6.Image;
+                picBack4.BackgroundImage = cFormRef.FRMImages.lblAlbumFrame6.Image;
+                picBack5.BackgroundImage = cFormRef.FRMImages.lblAlbumFrame6.Image;
+                picBack6.BackgroundImage = cFormRef.FRMImages.lblAlbumFrame6.Image;
+                picBack7.BackgroundImage = cFormRef.FRMImages.lblAlbumFrame6.Image;
+                picBack8.BackgroundImage = cFormRef.FRMImages.lblAlbumFrame6.Image;
+                picBack9.BackgroundImage = cFormRef.FRMImages.lblAlbumFrame6.Image;
+                picBack10.BackgroundImage = cFormRef.FRMImages.lblAlbumFrame6.Image;
+                picBack11.BackgroundImage = cFormRef.FRMImages.lblAlbumFrame6.Image;
+                picBack12.BackgroundImage = cFormRef.FRMImages.lblAlbumFrame6.Image;
+
+                // Audio & Video, Audio Only and Video Only keys: the one lblSearchFor names is green.
+                UpdateSearchForButtons();
+
+                lblMenu_MouseLeave(sender, e);
+                lblArtists_MouseLeave(sender, e);
+                lblSearch_MouseLeave(sender, e);
+                lblTop20_MouseLeave(sender, e);
+                lblSlots_MouseLeave(sender, e);
+                lblPageUp_MouseLeave(sender, e);
+                lblPageDown_MouseLeave(sender, e);
+                lblVolUp_MouseLeave(sender, e);
+                lblVolDown_MouseLeave(sender, e);
+                lblMute_MouseLeave(sender, e);
+                lblRestart_MouseLeave(sender, e);
+                lblPause_MouseLeave(sender, e);
+                lblNextSong_MouseLeave(sender, e);
+            }
+            catch (Exception eError)
+            {
+                frmError objError = new frmError();
+                objError.ShowErrorDialog(eError.StackTrace, eError.Message, ClassName, "frmAlbums6_1024x768_Load");
+            }
+        }
+
+        #endregion
+
+        #region "Paging"
+
+        /// <summary>
+        /// Shows the twelve covers that start with album number Index, counted from 1 as in
+        /// column 5 of the lists: 1 is the first page, 13 the second. The number is kept in
+        /// lblIndexToScrollTo; the page buttons step on from it, and Back on the songs screen
+        /// returns to it while lblSpun reads "N".
+        /// </summary>
+        public void ScrollAlbums(int Index)
+        {
+            // Index 0 would show the first album in slots 1 and 2 (ScrollToIndex clamps the rows).
+            if (Index < 1)
+            {
+                Index = 1;
+            }
+
+            nCurrIndex = 0;
+            ResetAlbumFrames();
+
+            // The covers come from the list again, not from Spin 'Em.
+            lblSpun.Text = "N";
+            lblIndexToScrollTo.Text = Index.ToString();
+
+            nCurrPage = ((Index - 1) / nCoverCount) + 1;
+            lblPage.Text = nCurrPage.ToString();
+
+            ScrollToIndex(Index);
+        }
+
+        /// <summary>
+        /// Shows every page of covers once, so that each cover is drawn (a picture found only in
+        /// the tags is saved next to the music as it is drawn), and then the first page again.
+        /// GetAlbumCovers6(true) runs this after the lists are filled.
+        /// </summary>
+        public void ScrollThruAlbums()
+        {
+            try
+            {
+                int nCount = AlbumCount();
+                for (int nIndex = 1; nIndex <= nCount; nIndex = nIndex + nCoverCount)
+                {
+                    ScrollAlbums(nIndex);
+                    Application.DoEvents();
+                }
+
+                ScrollAlbums(1);
+            }
+            catch (Exception eError)
+            {
+                frmError objError = new frmError();
+                objError.ShowErrorDialog(eError.StackTrace, eError.Message, ClassName, "ScrollThruAlbums");
+            }
+        }
+
+        /// <summary>
+        /// Number of albums in the list the covers come from. The list is picked the same way as
+        /// in ScrollToIndex: lblSearchFor ("1" all, "2" audio, "3" video) and
+        /// cGlobals.CompilationSingles.
+        /// </summary>
+        private int AlbumCount()
+        {
+            switch (lblSearchFor.Text)
+            {
+                case "2":
+                    return cGlobals.CompilationSingles ? lstAlbumsAudio.Items.Count : lstAlbumsAudio2.Items.Count;
+                case "3":
+                    return cGlobals.CompilationSingles ? lstAlbumsVideo.Items.Count : lstAlbumsVideo2.Items.Count;
+                default:
+                    return cGlobals.CompilationSingles ? lstAlbums.Items.Count : lstAlbums2.Items.Count;
+            }
+        }
+
+        /// <summary>
+        /// The album number the covers now start at; before any paging (lblIndexToScrollTo still
+        /// "0") that is the first album.
+        /// </summary>
+        private int CurrentAlbumIndex()
+        {
+            int nIndex;
+            if (!int.TryParse(lblIndexToScrollTo.Text, out nIndex) || nIndex < 1)
+            {
+                nIndex = 1;
+            }
+            return nIndex;
+        }
+
+        #endregion
+
+        #region "Page Up / Page Down / Menu buttons"
+
+        // The page buttons act on MouseUp, as Spin 'Em does; only page up also has a Click
+        // handler wired (lblPageUp_Click_1), and it is empty.
+        private void lblPageUp_MouseDown(object sender, MouseEventArgs e)
+        {
+            lblPageUp.Top = lblPageUp.Top + 2;
+        }
+
+        private void lblPageUp_MouseUp(object sender, MouseEventArgs e)
+        {
+            lblPageUp.Top = lblPageUp.Top - 2;
+
+            try
+            {
+                // On the first page this shows the first page again, which also brings the list
+                // back after Spin 'Em.
+                ScrollAlbums(CurrentAlbumIndex() - nCoverCount);
+            }
+            catch (Exception eError)
+            {
+                frmError objError = new frmError();
+                objError.ShowErrorDialog(eError.StackTrace, eError.Message, ClassName, "lblPageUp_MouseUp");
+            }
+        }
+
+        private void lblPageUp_MouseEnter(object sender, EventArgs e)
+        {
+            nCurrIndex = 0;
+            ResetAlbumFrames();
+            lblPageUp.Image = cFormRef.FRMImages.lblDblArrowLeft2.Image;
+        }
+
+        private void lblPageUp_MouseLeave(object sender, EventArgs e)
+        {
+            lblPageUp.Image = cFormRef.FRMImages.lblDblArrowLeft.Image;
+        }
+
+        private void lblPageDown_MouseDown(object sender, MouseEventArgs e)
+        {
+            lblPageDown.Top = lblPageDown.Top + 2;
+        }
+
+        private void lblPageDown_MouseUp(object sender, MouseEventArgs e)
+        {
+            lblPageDown.Top = lblPageDown.Top - 2;
+
+            try
+            {
+                int nIndex = CurrentAlbumIndex();
+
+                // Past the last album the page stays where it is (and is drawn again).
+                if (nIndex + nCoverCount <= AlbumCount())
+                {
+                    nIndex = nIndex + nCoverCount;
+                }
+                ScrollAlbums(nIndex);
+            }
+            catch (Exception eError)
+            {
+                frmError objError = new frmError();
+                objError.ShowErrorDialog(eError.StackTrace, eError.Message, ClassName, "lblPageDown_MouseUp");
+            }
+        }
+
+        private void lblPageDown_MouseEnter(object sender, EventArgs e)
+        {
+            nCurrIndex = 0;
+            ResetAlbumFrames();
+            lblPageDown.Image = cFormRef.FRMImages.lblDblArrowRight2.Image;
+        }
+
+        private void lblPageDown_MouseLeave(object sender, EventArgs e)
+        {
+            lblPageDown.Image = cFormRef.FRMImages.lblDblArrowRight.Image;
+        }
+
+        private void lblMenu_MouseDown(object sender, MouseEventArgs e)
+        {
+            lblMenu.Top = lblMenu.Top + 2;
+        }
+
+        private void lblMenu_MouseUp(object sender, MouseEventArgs e)
+        {
+            lblMenu.Top = lblMenu.Top - 2;
+        }
+
+        private void lblMenu_MouseEnter(object sender, EventArgs e)
+        {
+            lblMenu.Image = cFormRef.FRMImages.lblRoundBlue2.Image;
+            lblMenu.ForeColor = Color.Navy;
+        }
+
+        private void lblMenu_MouseLeave(object sender, EventArgs e)
+        {
+            lblMenu.Image = cFormRef.FRMImages.lblRoundBlue.Image;
+            lblMenu.ForeColor = Color.White;
+        }
+
+        #endregion
 
     }
 }

@@ -59,7 +59,7 @@ namespace WMPRef
             // so the skin loads the same way however the program is started. The trailing
             // separator lets bare file names be appended directly: an executable in folder X gives
             // X/Images/Play.png for "Play.png".
-            String strImageDir = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath), "Images") + System.IO.Path.DirectorySeparatorChar;
+            String strImageDir = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(cGlobals).Assembly.Location), "Images") + System.IO.Path.DirectorySeparatorChar;
 
 
             // Image.FromFile throws FileNotFoundException when the file is missing and

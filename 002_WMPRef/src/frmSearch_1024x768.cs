@@ -232,6 +232,29 @@ namespace WMPRef
             // background images on enter and leave.
             this.DoubleBuffered = true;
             this.BackgroundImage = cFormRef.FRMImages.lblFrame.Image;
+
+            // The designer sets no images, so every key, tile and button starts here with the
+            // unlit image its MouseLeave handler restores.
+            DBLayoutPanel[] KeyPanels = { pnl1, pnl2, pnl3, pnl4, pnl5, pnl6, pnl7, pnl8, pnl9, pnl0,
+                pnlQ, pnlW, pnlE, pnlR, pnlT, pnlY, pnlU, pnlI, pnlO, pnlP,
+                pnlA, pnlS, pnlD, pnlF, pnlG, pnlH, pnlJ, pnlK, pnlL, pnlApostrophe,
+                pnlZ, pnlX, pnlC, pnlV, pnlB, pnlN, pnlM };
+            foreach (DBLayoutPanel pnl in KeyPanels)
+            {
+                pnl.BackgroundImage = cFormRef.FRMImages.lblSearchKey.Image;
+            }
+            pnlClear.BackgroundImage = cFormRef.FRMImages.lblKeyRedWide.Image;
+            pnlBackspace.BackgroundImage = cFormRef.FRMImages.lblKeyRedWide.Image;
+            pnlSpacebar.BackgroundImage = cFormRef.FRMImages.lblKeyRedWide.Image;
+            DBLayoutPanel[] TitlePanels = { pnlTitle1, pnlTitle2, pnlTitle3, pnlTitle4, pnlTitle5, pnlTitle6, pnlTitle7, pnlTitle8 };
+            foreach (DBLayoutPanel pnl in TitlePanels)
+            {
+                pnl.BackgroundImage = cFormRef.FRMImages.lblTitles.Image;
+            }
+            lblBack.Image = cFormRef.FRMImages.lblRoundRed.Image;
+            lblScrollRight.Image = cFormRef.FRMImages.lblDblArrowRight.Image;
+            UpdateSearchByButtons();
+            UpdateSearchForButtons();
         }
 
         /// <summary>
