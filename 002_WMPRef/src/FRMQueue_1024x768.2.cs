@@ -512,15 +512,21 @@ namespace WMPRef
 			cFormRef.FRMQueue_1024x768.lblQueueCount.Text = text;
 			cFormRef.FRMSongs_1024x768.lblQueueCount.Text = text;
 			cFormRef.FRMTop10_1024x768.lblQueueCount.Text = text;
-			cFormRef.FRMAlbums6_1024x768.lblQueueCount.Visible = true;
-			cFormRef.FRMArtists_1024x768.lblQueueCount.Visible = true;
-			cFormRef.FRMArtistSongs_1024x768.lblQueueCount.Visible = true;
-			cFormRef.FRMConfirm_1024x768.lblQueueCount.Visible = true;
+			cFormRef.FRMAlbums6_1024x768.lblQueueCount.Visible = cFormRef.FRMAlbums6_1024x768.bShowQueueCount;
+			cFormRef.FRMArtists_1024x768.lblQueueCount.Visible = cFormRef.FRMArtists_1024x768.bShowQueueCount;
+			cFormRef.FRMArtistSongs_1024x768.lblQueueCount.Visible = cFormRef.FRMArtistSongs_1024x768.bShowQueueCount;
+			cFormRef.FRMConfirm_1024x768.lblQueueCount.Visible = cFormRef.FRMConfirm_1024x768.bShowQueueCount;
 			cFormRef.FRMMain_1024x768.lblQueueCount.Visible = true;
-			cFormRef.FRMNowPlaying_1024x768.lblQueueCount.Visible = true;
+			cFormRef.FRMNowPlaying_1024x768.lblQueueCount.Visible = cFormRef.FRMNowPlaying_1024x768.bShowQueueCount;
 			cFormRef.FRMQueue_1024x768.lblQueueCount.Visible = true;
-			cFormRef.FRMSongs_1024x768.lblQueueCount.Visible = true;
-			cFormRef.FRMTop10_1024x768.lblQueueCount.Visible = true;
+			cFormRef.FRMSongs_1024x768.lblQueueCount.Visible = cFormRef.FRMSongs_1024x768.bShowQueueCount;
+			cFormRef.FRMTop10_1024x768.lblQueueCount.Visible = cFormRef.FRMTop10_1024x768.bShowQueueCount;
+			// At 800x600 (ResMode 1) the confirmation screen is frmConfirm.
+			if (cGlobals.ResMode == 1)
+			{
+				cFormRef.FRMConfirm.lblQueueCount.Text = text;
+				cFormRef.FRMConfirm.lblQueueCount.Visible = cFormRef.FRMConfirm.bShowQueueCount;
+			}
 			// The volume label on the main screen shows "MUTED" instead of a number while the
 			// player is muted.
 			if (cFormRef.FRMNowPlaying_1024x768.WMP1.settings.mute)

@@ -153,9 +153,7 @@ namespace WMPRef
             // indexes 1 to 4 qualify and index 5 does not.
             if (int.Parse(pnl.AccessibleDescription) < (lvQueue.Items.Count - 1))
             {
-                // This reads the "MoveUpButton" setting, so move up and move down are both
-                // governed by that one key.
-                if (bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Queue", "MoveUpButton")).ToString()))
+                if (bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Queue", "MoveDownButton")).ToString()))
                 {
                     lblMoveDown.Visible = true;
                 }

@@ -176,6 +176,31 @@ namespace WMPRef
 			cFormRef.FRMRatings = new frmRatings();
 			cFormRef.FRMSkins = new frmSkins();
 			cFormRef.FRMCredit = new frmCredit();
+
+			// The joined 1024x768 layouts are scaled to the 800x600 screen (800/1024 = 600/768),
+			// their fonts with them.
+			foreach (Form Joined in new Form[] { cFormRef.FRMMain, cFormRef.FRMMusicLibrary, cFormRef.FRMNowPlaying,
+				cFormRef.FRMQueue, cFormRef.FRMAlbums6, cFormRef.FRMArtists, cFormRef.FRMSongs, cFormRef.FRMArtistSongs,
+				cFormRef.FRMKeyboard, cFormRef.FRMTop10, cFormRef.FRMHistory, cFormRef.FRMSongInfo, cFormRef.FRMOnlineCovers,
+				cFormRef.FRMOptions, cFormRef.FRMGeneralOptions, cFormRef.FRMGenres, cFormRef.FRMNonMP3Tagger,
+				cFormRef.FRMRip, cFormRef.FRMPasswords, cFormRef.FRMPurchase })
+			{
+				Joined.Scale(new System.Drawing.SizeF(800f / 1024f, 600f / 768f));
+				ScaleFonts(Joined);
+			}
+		}
+
+		private static void ScaleFonts(Control Parent)
+		{
+			foreach (Control Child in Parent.Controls)
+			{
+				// A font taken from the parent is the parent's own object and follows it.
+				if (!ReferenceEquals(Child.Font, Parent.Font))
+				{
+					Child.Font = new System.Drawing.Font(Child.Font.FontFamily, Child.Font.Size * 800f / 1024f, Child.Font.Style, Child.Font.Unit);
+				}
+				ScaleFonts(Child);
+			}
 		}
 	}
 }

@@ -479,7 +479,7 @@ namespace WMPRef
                 //Show Video Image
                 try
                 {
-                    string CoverFilename =  AppPath + "\\Images\\Videos.png";
+                    string CoverFilename =  System.IO.Path.Combine(AppPath, "Images", "Videos.png");
                     VVX_ImageTools vvhImage = new VVX_ImageTools(CoverFilename, byOpacity);
                     bFoundImage = vvhImage.DoShowImageAndReflection(gdi, nPosX, nPosY, nSourceHeight, nSourceWidth, VVX_ImageTools.Mirror.Below);
                 }
@@ -498,7 +498,7 @@ namespace WMPRef
                 //Show generic fallback
                 try
                 {
-                    string CoverFilename =  AppPath + "\\Images\\LogoSmallSq.jpg";
+                    string CoverFilename =  System.IO.Path.Combine(AppPath, "Images", "LogoSmallSq.jpg");
                     VVX_ImageTools vvhImage = new VVX_ImageTools(CoverFilename, byOpacity);
                     bFoundImage = vvhImage.DoShowImageAndReflection(gdi, nPosX, nPosY, nSourceHeight, nSourceWidth, VVX_ImageTools.Mirror.Below);
                 }
@@ -665,7 +665,7 @@ namespace WMPRef
             {
                 try
                 {
-                    string CoverFilename = AppPath + "\\Images\\Videos.png";
+                    string CoverFilename = System.IO.Path.Combine(AppPath, "Images", "Videos.png");
                     pic.Image = System.Drawing.Image.FromFile(CoverFilename);
                     pic.SizeMode = PictureBoxSizeMode.StretchImage;
                     pic.Visible = ShowImage;
@@ -682,7 +682,7 @@ namespace WMPRef
             {
                 try
                 {
-                    string CoverFilename = AppPath + "\\Images\\LogoSmallSq.jpg";
+                    string CoverFilename = System.IO.Path.Combine(AppPath, "Images", "LogoSmallSq.jpg");
                     pic.Image = System.Drawing.Image.FromFile(CoverFilename);
                     pic.SizeMode = PictureBoxSizeMode.StretchImage;
                     pic.Visible = ShowImage;
@@ -698,10 +698,10 @@ namespace WMPRef
 		
 		public string GetPath(string Filename)
 		{
-			// If there is no backslash, LastIndexOf returns -1 and the result is an empty string.
+			// If there is no backslash or slash, LastIndexOf returns -1 and the result is an empty string.
 			// Otherwise the result keeps the trailing backslash, so a file name can be added
 			// directly.
-			int itemp = Filename.LastIndexOf("\\");
+			int itemp = Math.Max(Filename.LastIndexOf("\\"), Filename.LastIndexOf("/"));
 			string Path = Filename.Substring(0, itemp + 1);
 			return Path;
 		}

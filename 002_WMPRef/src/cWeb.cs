@@ -11,6 +11,16 @@ namespace WMPRef
         private string ClassName = "cWeb";
 
         /// <summary>
+        /// The service address: the registry value "CoverServiceURL" when it is set, else the
+        /// service's own address.
+        /// </summary>
+        private string ServiceURL()
+        {
+            string sURL = new cGenericRoutines().NullToString(new cRegistry().ReadRegistry("CoverServiceURL"));
+            return sURL != "" ? sURL : "http://ecs.amazonaws.com/onca/xml?";
+        }
+
+        /// <summary>
         /// Returns the parsed ItemSearch response for one results page.
         /// </summary>
         public XmlDocument GetCDInfoXML(string Artist, string Title, int Page)
@@ -25,7 +35,7 @@ namespace WMPRef
 
             var returXML = new XmlDocument();
 
-            RestCall = "http://ecs.amazonaws.com/onca/xml?";
+            RestCall = ServiceURL();
             RestCall = RestCall + "Service=AWSECommerceService";
             RestCall = RestCall + "&AWSAccessKeyId=YOUR_AWS_ACCESS_KEY_ID";
             RestCall = RestCall + "&AssociateTag=YOUR_ASSOCIATE_TAG";
@@ -63,6 +73,8 @@ namespace WMPRef
                     line = reader.ReadLine();
                     strResponse += line;
                 }
+                // Closing the answer frees its connection for the next request.
+                reader.Close();
                 // Throws XmlException on an empty or malformed body. The catch then shows the
                 // dialog and the caller gets an empty document, not null.
                 returXML.LoadXml(strResponse);
@@ -88,7 +100,7 @@ namespace WMPRef
 
             var returXML = new XmlDocument();
 
-            RestCall = "http://ecs.amazonaws.com/onca/xml?";
+            RestCall = ServiceURL();
             RestCall = RestCall + "Service=AWSECommerceService";
             RestCall = RestCall + "&AWSAccessKeyId=YOUR_AWS_ACCESS_KEY_ID";
             RestCall = RestCall + "&AssociateTag=YOUR_ASSOCIATE_TAG";
@@ -117,6 +129,7 @@ namespace WMPRef
                     line = reader.ReadLine();
                     strResponse += line;
                 }
+                reader.Close();
                 returXML.LoadXml(strResponse);
                 return returXML;
             }

@@ -10,8 +10,8 @@ using System.Windows.Forms;
 namespace WMPRef
 {
     /// <summary>
-    /// Reads values out of XML fragments and appends song entries to a music library file on the C:
-    /// drive.
+    /// Reads values out of XML fragments and appends song entries to a music library file in the
+    /// program's App_Data folder.
     /// </summary>
     class cXML
     {
@@ -94,7 +94,7 @@ namespace WMPRef
             try
             {
 
-                string XMLDoc = "C:\\MusicLibrary.xml";
+                string XMLDoc = Path.Combine(Path.GetDirectoryName(typeof(cGlobals).Assembly.Location), "App_Data", "MusicLibrary.xml");
 
                 // Load the document
                 XmlDocument xmlDoc = new XmlDocument();

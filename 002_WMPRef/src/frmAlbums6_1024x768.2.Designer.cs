@@ -114,6 +114,17 @@ namespace WMPRef
         private void lblSearch_Click(object sender, EventArgs e)
         {
             cGlobals.LastScreen = "frmAlbums6";
+            // At 800x600 (ResMode 1) the search screen is frmSearch.
+            if (cGlobals.ResMode == 1)
+            {
+                cFormRef.FRMSearch.lblSearchFor.Text = "1";
+                cFormRef.FRMSearch.UpdateSearchForButtons();
+                cFormRef.FRMSearch.txtSearch.Text = "";
+                cFormRef.FRMSearch.CleanUpSongArtistPanel();
+                cFormRef.FRMSearch.Show();
+                this.Visible = false;
+                return;
+            }
             cFormRef.formStateSearch.Maximize(cFormRef.FRMSearch_1024x768);
             cFormRef.FRMSearch_1024x768.lblSearchBy.Text = "1";
             cFormRef.FRMSearch_1024x768.UpdateSearchByButtons();
@@ -540,15 +551,15 @@ namespace WMPRef
 
             SpinAlbums();
             lblSpun.Text = "Y";
-            this.lblArtists.Visible = true;
-            this.lblSearch.Visible = true;
-            this.lblSlots.Visible = true;
-            this.lblTop20.Visible = true;
-            this.lblMenu.Visible = true;
+            this.lblArtists.Visible = bShowBrowseArtists;
+            this.lblSearch.Visible = bShowSearch;
+            this.lblSlots.Visible = bShowSpinEm;
+            this.lblTop20.Visible = bShowTop10;
+            this.lblMenu.Visible = bShowMenu;
             this.lblPageDown.Visible = true;
             this.lblPageUp.Visible = true;
             this.axGSlider1.Visible = true;
-            this.lblQueueCount.Visible = true;
+            this.lblQueueCount.Visible = bShowQueueCount;
         }
 
         private void lblSlots_MouseEnter(object sender, EventArgs e)

@@ -232,6 +232,8 @@ namespace WMPRef
             // count from the last load.
             lblPageMax.Text = "0";
             lblPage.Text = "1";
+            // The grid shows the first album again; Back from the songs screen returns to it.
+            lblIndexToScrollTo.Text = "1";
 
             // Cover tags hold the file name for each slot; clearing all twelve first means slots
             // past the last album keep an empty tag.

@@ -1083,7 +1083,7 @@ namespace WMPRef
             this.lblVolUp.Click += new System.EventHandler(this.lblVolUp_Click);
             this.lblVolUp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblVolUp_MouseDown);
             this.lblVolUp.MouseUp += new System.Windows.Forms.MouseEventHandler(this.lblVolUp_MouseUp);
-            this.lblVolUp.MouseEnter += new System.EventHandler(this.lblVolUp_MouseLeave);
+            this.lblVolUp.MouseEnter += new System.EventHandler(this.lblVolUp_MouseEnter);
             // 
             // lblMute
             // 

@@ -1276,8 +1276,8 @@ namespace WMPRef
         }
 
         /// <summary>
-        /// The album number the covers now start at; before any paging (lblIndexToScrollTo still
-        /// "0") that is the first album.
+        /// The album number the covers now start at; before the first load (lblIndexToScrollTo
+        /// still "0") that is the first album.
         /// </summary>
         private int CurrentAlbumIndex()
         {

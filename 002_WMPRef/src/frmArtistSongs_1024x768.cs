@@ -184,6 +184,15 @@ namespace WMPRef
             }
             ListViewItem lvi = lstSongs.Items[nRow];
             ResetTitleButtons();
+            // At 800x600 (ResMode 1) the confirmation screen is frmConfirm.
+            if (cGlobals.ResMode == 1)
+            {
+                cFormRef.FRMConfirm.SetUpConfirmScreen(lvi.SubItems[1].Text, lvi.SubItems[4].Text, lvi.SubItems[5].Text, lvi.SubItems[2].Text, lvi.SubItems[3].Text);
+                cGlobals.LastScreen = "frmArtistSongs";
+                cFormRef.FRMConfirm.Visible = true;
+                this.Visible = false;
+                return;
+            }
             cFormRef.FRMConfirm_1024x768.SetUpConfirmScreen(lvi.SubItems[1].Text, lvi.SubItems[4].Text, lvi.SubItems[5].Text, lvi.SubItems[2].Text, lvi.SubItems[3].Text);
             cGlobals.LastScreen = "frmArtistSongs";
             cFormRef.formStateConfirm.Maximize(cFormRef.FRMConfirm_1024x768);
@@ -398,6 +407,17 @@ namespace WMPRef
         private void lblSearch_Click(object sender, EventArgs e)
         {
             cGlobals.LastScreen = "frmArtistSongs";
+            // At 800x600 (ResMode 1) the search screen is frmSearch.
+            if (cGlobals.ResMode == 1)
+            {
+                cFormRef.FRMSearch.lblSearchFor.Text = "1";
+                cFormRef.FRMSearch.UpdateSearchForButtons();
+                cFormRef.FRMSearch.txtSearch.Text = "";
+                cFormRef.FRMSearch.CleanUpSongArtistPanel();
+                cFormRef.FRMSearch.Show();
+                this.Visible = false;
+                return;
+            }
             cFormRef.formStateSearch.Maximize(cFormRef.FRMSearch_1024x768);
             cFormRef.FRMSearch_1024x768.lblSearchBy.Text = "1";
             cFormRef.FRMSearch_1024x768.UpdateSearchByButtons();

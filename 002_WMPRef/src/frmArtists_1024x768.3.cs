@@ -901,6 +901,17 @@ namespace WMPRef
             // LastScreen is set before switching screens so the target screen knows where to
             // return. Every navigation handler on this form sets it first.
             cGlobals.LastScreen = "frmArtists";
+            // At 800x600 (ResMode 1) the search screen is frmSearch.
+            if (cGlobals.ResMode == 1)
+            {
+                cFormRef.FRMSearch.lblSearchFor.Text = "1";
+                cFormRef.FRMSearch.UpdateSearchForButtons();
+                cFormRef.FRMSearch.txtSearch.Text = "";
+                cFormRef.FRMSearch.CleanUpSongArtistPanel();
+                cFormRef.FRMSearch.Show();
+                base.Visible = false;
+                return;
+            }
             cFormRef.formStateSearch.Maximize(cFormRef.FRMSearch_1024x768);
             // The search screen is reset before it is shown: search-by mode "1", empty search text
             // and a cleared result panel. This way no earlier search appears when the user

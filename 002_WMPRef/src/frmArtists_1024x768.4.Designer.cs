@@ -158,6 +158,8 @@ namespace WMPRef
             this.pic1Album1.TabIndex = 5;
             this.pic1Album1.TabStop = false;
             this.pic1Album1.Visible = false;
+            this.pic1Album1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pic1Album1_MouseDown);
+            this.pic1Album1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pic1Album1_MouseUp);
             // 
             // pic1Album2
             // 
@@ -169,6 +171,8 @@ namespace WMPRef
             this.pic1Album2.TabIndex = 4;
             this.pic1Album2.TabStop = false;
             this.pic1Album2.Visible = false;
+            this.pic1Album2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pic1Album2_MouseDown);
+            this.pic1Album2.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pic1Album2_MouseUp);
             // 
             // pic1Album3
             // 
@@ -180,6 +184,8 @@ namespace WMPRef
             this.pic1Album3.TabIndex = 3;
             this.pic1Album3.TabStop = false;
             this.pic1Album3.Visible = false;
+            this.pic1Album3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pic1Album3_MouseDown);
+            this.pic1Album3.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pic1Album3_MouseUp);
             // 
             // pic1Album4
             // 
@@ -191,6 +197,8 @@ namespace WMPRef
             this.pic1Album4.TabIndex = 2;
             this.pic1Album4.TabStop = false;
             this.pic1Album4.Visible = false;
+            this.pic1Album4.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pic1Album4_MouseDown);
+            this.pic1Album4.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pic1Album4_MouseUp);
             // 
             // pnlArtist2
             // 

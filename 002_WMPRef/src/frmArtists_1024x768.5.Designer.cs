@@ -1084,6 +1084,11 @@ namespace WMPRef
 					}
 					break;
 				}
+				// No artist from this letter on: the first page, as the album browser does.
+				if (num == 0)
+				{
+					num = 1;
+				}
 				lblIndexToScrollTo.Text = num.ToString();
 				ScrollArtists(num, !cGlobals.HideArtistCDCovers);
 			}
@@ -1112,6 +1117,11 @@ namespace WMPRef
 						continue;
 					}
 					break;
+				}
+				// No artist from this letter on: the first page, as the album browser does.
+				if (num == 0)
+				{
+					num = 1;
 				}
 				lblIndexToScrollTo2.Text = num.ToString();
 				ScrollArtists2(num);

@@ -13,6 +13,12 @@ namespace WMPRef
 
 		public DBLabel lblBack;
 
+		private DBLinkLabel lblCaption;
+
+		public ListView lstGenres;
+
+		private ColumnHeader colGenre;
+
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && (components != null))
@@ -27,6 +33,9 @@ namespace WMPRef
 			this.components = new System.ComponentModel.Container();
 			this.lblScreenTitle = new WMPRef.DBLinkLabel(this.components);
 			this.lblBack = new WMPRef.DBLabel(this.components);
+			this.lblCaption = new WMPRef.DBLinkLabel(this.components);
+			this.lstGenres = new System.Windows.Forms.ListView();
+			this.colGenre = new System.Windows.Forms.ColumnHeader();
 			this.SuspendLayout();
 			// 
 			// lblScreenTitle
@@ -62,6 +71,42 @@ namespace WMPRef
 			this.lblBack.MouseLeave += new EventHandler(this.lblBack_MouseLeave);
 			this.lblBack.MouseUp += new MouseEventHandler(this.lblBack_MouseUp);
 			// 
+			// lblCaption
+			// 
+			this.lblCaption.BackColor = Color.Transparent;
+			this.lblCaption.Font = new Font("Calibri", 20.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+			this.lblCaption.LinkBehavior = LinkBehavior.NeverUnderline;
+			this.lblCaption.LinkColor = Color.FromArgb(192, 192, 255);
+			this.lblCaption.Location = new Point(60, 130);
+			this.lblCaption.Name = "lblCaption";
+			this.lblCaption.Size = new Size(900, 40);
+			this.lblCaption.TabIndex = 2;
+			this.lblCaption.Text = "Ticked Genres Are Shown; Untick A Genre To Hide Its Songs:";
+			// 
+			// colGenre
+			// 
+			this.colGenre.Text = "Genre";
+			this.colGenre.Width = 860;
+			// 
+			// lstGenres
+			// 
+			this.lstGenres.BackColor = Color.Black;
+			this.lstGenres.CheckBoxes = true;
+			this.lstGenres.Columns.AddRange(new ColumnHeader[] { this.colGenre });
+			this.lstGenres.Font = new Font("Calibri", 20.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+			this.lstGenres.ForeColor = Color.White;
+			this.lstGenres.FullRowSelect = true;
+			this.lstGenres.HeaderStyle = ColumnHeaderStyle.None;
+			this.lstGenres.Location = new Point(60, 180);
+			this.lstGenres.MultiSelect = false;
+			this.lstGenres.Name = "lstGenres";
+			this.lstGenres.Size = new Size(900, 540);
+			this.lstGenres.TabIndex = 3;
+			this.lstGenres.UseCompatibleStateImageBehavior = false;
+			this.lstGenres.View = View.Details;
+			this.lstGenres.ItemChecked += new ItemCheckedEventHandler(this.lstGenres_ItemChecked);
+			this.lstGenres.MouseClick += new MouseEventHandler(this.lstGenres_MouseClick);
+			// 
 			// frmGenres_1024x768
 			// 
 			this.AutoScaleMode = AutoScaleMode.None;
@@ -69,6 +114,8 @@ namespace WMPRef
 			this.BackgroundImageLayout = ImageLayout.Stretch;
 			this.ClientSize = new Size(1024, 768);
 			this.Controls.Add(this.lblBack);
+			this.Controls.Add(this.lstGenres);
+			this.Controls.Add(this.lblCaption);
 			this.Controls.Add(this.lblScreenTitle);
 			this.DoubleBuffered = true;
 			this.FormBorderStyle = FormBorderStyle.None;
@@ -76,6 +123,7 @@ namespace WMPRef
 			this.StartPosition = FormStartPosition.CenterScreen;
 			this.Text = "Genres";
 			this.Load += new EventHandler(this.frmGenres_1024x768_Load);
+			this.VisibleChanged += new EventHandler(this.frmGenres_1024x768_VisibleChanged);
 			this.ResumeLayout(false);
 		}
 	}

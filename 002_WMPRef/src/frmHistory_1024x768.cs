@@ -152,6 +152,15 @@ namespace WMPRef
 			}
 			string[] row = lstHistory[nIndex];
 			ResetTitleButtons();
+			// At 800x600 (ResMode 1) the confirmation screen is frmConfirm.
+			if (cGlobals.ResMode == 1)
+			{
+				cFormRef.FRMConfirm.SetUpConfirmScreen(row[0], row[3], row[1], row[2], row[4]);
+				cGlobals.LastScreen = "frmHistory";
+				cFormRef.FRMConfirm.Visible = true;
+				this.Visible = false;
+				return;
+			}
 			cFormRef.FRMConfirm_1024x768.SetUpConfirmScreen(row[0], row[3], row[1], row[2], row[4]);
 			cGlobals.LastScreen = "frmHistory";
 			cFormRef.formStateConfirm.Maximize(cFormRef.FRMConfirm_1024x768);

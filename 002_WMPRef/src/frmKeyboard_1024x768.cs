@@ -109,7 +109,7 @@ namespace WMPRef
         {
             if (lblTitle.Text == "Enter Password")
             {
-                if (Reg.ReadRegistrySubKey("Password", "Password").Length > 0)
+                if (Gen.NullToString(Reg.ReadRegistrySubKey("Password", "Password")).Length > 0)
                 {
                     cFormRef.FRMPasswords_1024x768.lblPasswordSet.Visible = true;
                 }
@@ -134,6 +134,14 @@ namespace WMPRef
             else if (lblTitle.Text == "Enter Password To Access History")
             {
                 cFormRef.FRMMain_1024x768.Show();
+            }
+            else if (lblTitle.Text == "Enter Unlock Code")
+            {
+                cFormRef.FRMPurchase_1024x768.Show();
+            }
+            else if (lblTitle.Text == "Enter Music Library Folder")
+            {
+                cFormRef.FRMMusicLibrary_1024x768.Show();
             }
             else
             {
@@ -1893,6 +1901,14 @@ namespace WMPRef
                 case "Edit DISPLAY OPTIONS Search Word":
                     cFormRef.FRMMain_1024x768.OptionsWord = txtText.Text;
                     Reg.WriteRegistrySubKey("MainMenu", "OptionsWord", txtText.Text);
+                    // At 800x600 (ResMode 1) the screen elements screen is frmScreenElements.
+                    if (cGlobals.ResMode == 1)
+                    {
+                        cFormRef.FRMScreenElements.txtOptionsWord.Text = txtText.Text;
+                        cFormRef.FRMScreenElements.Show();
+                        this.Visible = false;
+                        break;
+                    }
                     cFormRef.FRMScreenElements_1024x768.txtOptionsWord.Text = txtText.Text;
                     cFormRef.formStateScreenElements.Maximize(cFormRef.FRMScreenElements_1024x768);
                     cFormRef.FRMScreenElements_1024x768.Show();
@@ -1915,6 +1931,18 @@ namespace WMPRef
                     }
                     cFormRef.formStatePassword.Maximize(cFormRef.FRMPasswords_1024x768);
                     cFormRef.FRMPasswords_1024x768.Show();
+                    this.Visible = false;
+                    break;
+                case "Enter Unlock Code":
+                    cFormRef.FRMPurchase_1024x768.txtUnlock.Text = txtText.Text;
+                    cFormRef.formStatePurchase.Maximize(cFormRef.FRMPurchase_1024x768);
+                    cFormRef.FRMPurchase_1024x768.Show();
+                    this.Visible = false;
+                    break;
+                case "Enter Music Library Folder":
+                    cFormRef.FRMMusicLibrary_1024x768.txtFolder.Text = txtText.Text;
+                    cFormRef.formStateMusicLibrary.Maximize(cFormRef.FRMMusicLibrary_1024x768);
+                    cFormRef.FRMMusicLibrary_1024x768.Show();
                     this.Visible = false;
                     break;
                 case "Enter Password To Access Options":

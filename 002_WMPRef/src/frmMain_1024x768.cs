@@ -426,6 +426,17 @@ namespace WMPRef
 		{
 			// The search screen is reset to title search with an empty box, as the browsers do.
 			cGlobals.LastScreen = "frmMain";
+			// At 800x600 (ResMode 1) the search screen is frmSearch.
+			if (cGlobals.ResMode == 1)
+			{
+				cFormRef.FRMSearch.lblSearchFor.Text = "1";
+				cFormRef.FRMSearch.UpdateSearchForButtons();
+				cFormRef.FRMSearch.txtSearch.Text = "";
+				cFormRef.FRMSearch.CleanUpSongArtistPanel();
+				cFormRef.FRMSearch.Show();
+				this.Visible = false;
+				return;
+			}
 			cFormRef.formStateSearch.Maximize(cFormRef.FRMSearch_1024x768);
 			cFormRef.FRMSearch_1024x768.lblSearchBy.Text = "1";
 			cFormRef.FRMSearch_1024x768.UpdateSearchByButtons();

@@ -37,7 +37,6 @@ namespace WMPRef
 		{
 			InitializeComponent();
 			cFormRef.FRMNowPlaying_1024x768 = this;
-			rPlayerBounds = WMP1.Bounds;
 		}
 
 		private void frmNowPlaying_Load(object sender, EventArgs e)
@@ -260,11 +259,13 @@ namespace WMPRef
 			{
 				frmAlbums6_1024x768 frm = cFormRef.FRMAlbums6_1024x768;
 				this.ShowBlock(frm.lblNowPlaying, frm.picNowPlaying, frm.lblNowPlayingArtist, frm.lblNowPlayingTitle, frm.lblTime, frm.bShowNowPlaying && bPlaying);
+				frm.pnlNowPlaying.Visible = frm.bShowNowPlaying && bPlaying;
 			}
 			if (cFormRef.FRMArtists_1024x768 != null)
 			{
 				frmArtists_1024x768 frm = cFormRef.FRMArtists_1024x768;
 				this.ShowBlock(frm.lblNowPlaying, frm.picNowPlaying, frm.lblNowPlayingArtist, frm.lblNowPlayingTitle, frm.lblTime, frm.bShowNowPlaying && bPlaying);
+				frm.pnlNowPlaying.Visible = frm.bShowNowPlaying && bPlaying;
 			}
 		}
 
@@ -329,6 +330,8 @@ namespace WMPRef
 		private void lblFullScreen_Click(object sender, EventArgs e)
 		{
 			bFullScreen = true;
+			// Kept here rather than at start, as the 800x600 screen scales the player after that.
+			rPlayerBounds = WMP1.Bounds;
 			WMP1.Bounds = this.ClientRectangle;
 			WMP1.BringToFront();
 		}

@@ -46,6 +46,13 @@ namespace WMPRef
 
 		private void lblScreenElements_Click(object sender, EventArgs e)
 		{
+			// At 800x600 (ResMode 1) the screen elements screen is frmScreenElements.
+			if (cGlobals.ResMode == 1)
+			{
+				cFormRef.FRMScreenElements.Show();
+				this.Visible = false;
+				return;
+			}
 			cFormRef.formStateScreenElements.Maximize(cFormRef.FRMScreenElements_1024x768);
 			cFormRef.FRMScreenElements_1024x768.Show();
 			this.Visible = false;

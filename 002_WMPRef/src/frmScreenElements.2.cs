@@ -219,19 +219,19 @@ namespace WMPRef
                     cFormRef.FRMNowPlaying.bShowTop10 = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "Top10Button")).ToString());
                     cFormRef.FRMNowPlaying.bShowVisualizations = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "VisualizationsButton")).ToString());
                     cFormRef.FRMNowPlaying.bShowFullScreen = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "FullScreenButton")).ToString());
-                    cFormRef.FRMNowPlaying.bShowPlaybackControls = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "PlaybackControls")).ToString());
+                    cFormRef.FRMNowPlaying.bShowPlayback = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "PlaybackControls")).ToString());
                     Gen.SetCheckBox(chkNowPlayingMenu, lblNowPlayingMenu, cFormRef.FRMNowPlaying.bShowMenuButton);
                     Gen.SetCheckBox(chkNowPlayingQueue, lblNowPlayingQueue, cFormRef.FRMNowPlaying.bShowQueueCount);
                     Gen.SetCheckBox(chkNowPlayingTop10, lblNowPlayingTop10, cFormRef.FRMNowPlaying.bShowTop10);
                     Gen.SetCheckBox(chkNowPlayingVisualizations, lblNowPlayingVisualizations, cFormRef.FRMNowPlaying.bShowVisualizations);
                     Gen.SetCheckBox(chkNowPlayingFullScreen, lblNowPlayingFullScreen, cFormRef.FRMNowPlaying.bShowFullScreen);
-                    Gen.SetCheckBox(chkNowPlayingPlayback, lblNowPlayingPlayback, cFormRef.FRMNowPlaying.bShowPlaybackControls);
+                    Gen.SetCheckBox(chkNowPlayingPlayback, lblNowPlayingPlayback, cFormRef.FRMNowPlaying.bShowPlayback);
                     Gen.DecideToShow(cFormRef.FRMNowPlaying.lblMenu, cFormRef.FRMNowPlaying.bShowMenuButton);
                     Gen.DecideToShow(cFormRef.FRMNowPlaying.lblQueueCount, cFormRef.FRMNowPlaying.bShowQueueCount);
                     Gen.DecideToShow(cFormRef.FRMNowPlaying.lblTop20, cFormRef.FRMNowPlaying.bShowTop10);
                     Gen.DecideToShow(cFormRef.FRMNowPlaying.lblVisual, cFormRef.FRMNowPlaying.bShowVisualizations);
                     Gen.DecideToShow(cFormRef.FRMNowPlaying.lblFullScreen, cFormRef.FRMNowPlaying.bShowFullScreen);
-                    Gen.DecideToShow(cFormRef.FRMNowPlaying.pnlPlayback, cFormRef.FRMNowPlaying.bShowPlaybackControls);
+                    Gen.DecideToShow(cFormRef.FRMNowPlaying.pnlPlayback, cFormRef.FRMNowPlaying.bShowPlayback);
                     break;
                 case "9":
                     // The registry subkey for this screen is "YouHaveSelected", not the form's

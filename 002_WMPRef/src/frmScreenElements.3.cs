@@ -521,7 +521,7 @@ namespace WMPRef
 		{
 			// Here the shown or hidden control is a whole panel, pnlPlayback, rather than a single
 			// label.
-			CheckBoxPress(lblNowPlayingPlayback, chkNowPlayingPlayback, "NowPlaying", "PlaybackControls", cFormRef.FRMNowPlaying.bShowPlaybackControls, cFormRef.FRMNowPlaying.pnlPlayback);
+			CheckBoxPress(lblNowPlayingPlayback, chkNowPlayingPlayback, "NowPlaying", "PlaybackControls", cFormRef.FRMNowPlaying.bShowPlayback, cFormRef.FRMNowPlaying.pnlPlayback);
 		}
 
 		private void chkMainMinimize_MouseDown(System.Object sender, System.Windows.Forms.MouseEventArgs e)

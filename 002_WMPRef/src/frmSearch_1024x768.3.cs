@@ -265,7 +265,7 @@ namespace WMPRef
                         // same result because it depends only on the count. For example, 12 rows
                         // give "12 Matches Found  -  Displaying 1-8", 1 row gives "1 Match Found"
                         // and 5 rows give "5 Matches Found". With zero rows the loop never runs,
-                        // so neither the match label nor the scroll arrow is set here.
+                        // so the match label is set after the loop.
                         if (lstSongsAlpha.Items.Count > 8)
                         {
                             lblScrollRight.Visible = true;
@@ -507,6 +507,11 @@ namespace WMPRef
                         }
                         break;
                 }
+            }
+            if (intCount == 0)
+            {
+                lblMatches.Text = "0 Matches Found";
+                lblMatches.Visible = true;
             }
         }
 

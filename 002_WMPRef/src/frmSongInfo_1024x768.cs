@@ -15,6 +15,7 @@ namespace WMPRef
 	{
 		private string ClassName = "frmSongInfo";
 		private cMusicLibrary lib = new cMusicLibrary();
+		private cGenericRoutines Gen = new cGenericRoutines();
 
 		public frmSongInfo_1024x768()
 		{
@@ -164,6 +165,13 @@ namespace WMPRef
 				}
 				// The browsers are rebuilt so they show the new artist/album names.
 				lib.RefreshJukebox(true, true, false);
+				// The album's song list the confirm screen returns to is read again as well; its
+				// labels hold the names as CleanText wrote them.
+				if (cGlobals.LastScreen == "frmSongs")
+				{
+					frmSongs_1024x768 frmSongs = cFormRef.FRMSongs_1024x768;
+					frmSongs.GetArtistAlbumSongs(Gen.CleanText2(frmSongs.lblArtist.Text), Gen.CleanText2(frmSongs.lblAlbum.Text), Gen.CleanText2(frmSongs.lblArtist.Tag.ToString()), frmSongs.picMainCover.Image);
+				}
 
 				txtArtistOrig.Text = txtArtist.Text;
 				txtTitleOrig.Text = txtTitle.Text;
@@ -184,6 +192,13 @@ namespace WMPRef
 
 		private void lblBack_Click(object sender, EventArgs e)
 		{
+			// At 800x600 (ResMode 1) the confirmation screen is frmConfirm.
+			if (cGlobals.ResMode == 1)
+			{
+				cFormRef.FRMConfirm.Show();
+				this.Visible = false;
+				return;
+			}
 			cFormRef.formStateConfirm.Maximize(cFormRef.FRMConfirm_1024x768);
 			cFormRef.FRMConfirm_1024x768.Show();
 			this.Visible = false;

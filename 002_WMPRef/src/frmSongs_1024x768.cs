@@ -378,6 +378,16 @@ namespace WMPRef
             
             // The confirmation screen is filled before it is shown. LastScreen tells that screen
             // which screen to return to.
+            // At 800x600 (ResMode 1) the confirmation screen is frmConfirm.
+            if (cGlobals.ResMode == 1)
+            {
+                cFormRef.FRMConfirm.SetUpConfirmScreen(sURL, sAlbum, sArtist, sTitle, sDuration);
+                cGlobals.LastScreen = "frmSongs";
+                cFormRef.FRMConfirm.Visible = true;
+                this.Visible = false;
+                lblCurrIndex.Text = "0";
+                return;
+            }
             cFormRef.FRMConfirm_1024x768.SetUpConfirmScreen(sURL, sAlbum, sArtist, sTitle, sDuration);
             cGlobals.LastScreen = "frmSongs";
             cFormRef.formStateConfirm.Maximize(cFormRef.FRMConfirm_1024x768);
@@ -432,12 +442,13 @@ namespace WMPRef
             }
 
             // Coming from search returns straight to the search screen and resets LastScreen.
-            // Every other origin goes back through c.Back.
-            if (cGlobals.LastScreen.ToString() == "frmSearch")
+            // Every other origin goes back through c.Back, as does search at 800x600 (ResMode 1),
+            // whose search screen is frmSearch.
+            if (cGlobals.LastScreen.ToString() == "frmSearch" && cGlobals.ResMode == 2)
             {
                 cFormRef.formStateSearch.Maximize(cFormRef.FRMSearch_1024x768);
                 cFormRef.FRMSearch_1024x768.Show();
-                cGlobals.LastScreen = "frmMain_1024x768";
+                cGlobals.LastScreen = "frmMain";
             }
             else
             {
