@@ -80,6 +80,8 @@ namespace WMPRef
 		{
 			cFormRef.FRMSplash.lblStatus.Text = Status;
 			cFormRef.FRMSplash.Refresh();
+			// No message loop runs yet: this lets the splash window appear and paint.
+			Application.DoEvents();
 		}
 
 		/// <summary>

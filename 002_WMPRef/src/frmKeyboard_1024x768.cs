@@ -143,6 +143,17 @@ namespace WMPRef
             {
                 cFormRef.FRMMusicLibrary_1024x768.Show();
             }
+            else if (lblTitle.Text == "Edit DISPLAY OPTIONS Search Word")
+            {
+                if (cGlobals.ResMode == 1)
+                {
+                    cFormRef.FRMScreenElements.Show();
+                }
+                else
+                {
+                    cFormRef.FRMScreenElements_1024x768.Show();
+                }
+            }
             else
             {
                 cFormRef.FRMSongInfo_1024x768.Show();

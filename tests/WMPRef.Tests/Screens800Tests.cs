@@ -18,7 +18,7 @@ namespace WMPRef.Tests
         public void SearchPlayAndScreenElementsOnAn800x600Screen()
         {
             Process xvfb = Process.Start(new ProcessStartInfo("Xvfb", "-displayfd 1 -screen 0 800x600x24") { UseShellExecute = false, RedirectStandardOutput = true });
-            string home = Path.Combine(Path.GetTempPath(), "wmpref-800-" + Guid.NewGuid().ToString("N"));
+            string home = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "wmpref-800-" + Guid.NewGuid().ToString("N"))).FullName;
             try
             {
                 ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + Assembly.GetExecutingAssembly().Location + "\"") { UseShellExecute = false, RedirectStandardOutput = true };
