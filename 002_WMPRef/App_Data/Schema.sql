@@ -1,4 +1,4 @@
--- Tables of TouchTraxLibrary.mdb for the SQLite stand-in of the Jet OLE DB provider
+-- Tables of the music library database for the SQLite stand-in of the Jet OLE DB provider
 -- (stubs/OleDb), which runs this file when the database file does not exist yet.
 -- Text compares without regard to case, as in Jet. Date/Time values are kept as
 -- 'yyyy-MM-dd HH:mm:ss' text (see OleDbCommand.ToSqlite).

@@ -51,7 +51,7 @@ namespace CoverService
         public static void Main(string[] args)
         {
             CoverServer server = new CoverServer(args[0], args.Length > 1 ? int.Parse(args[1]) : 0);
-            Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\SOFTWARE\\TouchTrax", "CoverServiceURL", server.Address);
+            new WMPRef.cRegistry().WriteRegistry("CoverServiceURL", server.Address);
             Console.WriteLine("Serving " + args[0] + " at " + server.Address + " (registry CoverServiceURL set)");
             Thread.Sleep(Timeout.Infinite);
         }

@@ -100,7 +100,7 @@ namespace WMPRef.Tests
             {
                 closer.Stop();
                 server.Stop();
-                Microsoft.Win32.Registry.CurrentUser.OpenSubKey("SOFTWARE\\TouchTrax", true).DeleteValue("CoverServiceURL", false);
+                Microsoft.Win32.Registry.CurrentUser.OpenSubKey(new cRegistry().SubKey, true).DeleteValue("CoverServiceURL", false);
                 foreach (string f in files)
                 {
                     lib.DeleteRecord(f);

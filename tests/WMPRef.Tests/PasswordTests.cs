@@ -65,7 +65,7 @@ namespace WMPRef.Tests
             }
             finally
             {
-                Registry.CurrentUser.DeleteSubKeyTree("SOFTWARE\\TouchTrax\\Password", false);
+                Registry.CurrentUser.DeleteSubKeyTree(new cRegistry().SubKey + "\\Password", false);
                 passwords.GetRegSettings();
                 foreach (Form f in new Form[] { queue, kb, passwords, cFormRef.FRMOptions_1024x768 })
                 {

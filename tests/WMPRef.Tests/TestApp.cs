@@ -21,11 +21,11 @@ namespace WMPRef.Tests
                 {
                     if (main == null)
                     {
-                        Registry.CurrentUser.DeleteSubKeyTree("SOFTWARE\\TouchTrax", false);
+                        Registry.CurrentUser.DeleteSubKeyTree(new cRegistry().SubKey, false);
                         DataDir = Path.Combine(Path.GetTempPath(), "wmpref-tests-" + Guid.NewGuid().ToString("N"));
                         Directory.CreateDirectory(DataDir);
                         File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "App_Data", "Schema.sql"), Path.Combine(DataDir, "Schema.sql"));
-                        cGlobals.DBConnStr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Path.Combine(DataDir, "TouchTraxLibrary.mdb");
+                        cGlobals.DBConnStr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Path.Combine(DataDir, "Library.mdb");
                         main = Program.Start();
                         main.Show();
                     }
