@@ -838,6 +838,7 @@ namespace WMPRef
 			this.Name = "frmConfirm_1024x768";
 			this.StartPosition = FormStartPosition.CenterScreen;
 			this.Text = "TouchTrax";
+			this.Load += new EventHandler(this.frmConfirm_Load);
 			this.dbLayoutPanel1.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.picMainCover)).EndInit();
 			this.ResumeLayout(false);
