@@ -121,56 +121,36 @@ namespace WMPRef
 
 		/// <summary>
 		/// The 800x600 screens. Most are subclasses of the 1024x768 screens, whose constructors
-		/// also set the 1024x768 reference; both references are set here to the same screen.
+		/// also set the 1024x768 reference to the same screen.
 		/// Confirm, Search and Screen Elements have separate 800x600 classes, so their 1024x768
 		/// screens are created as well for the shared 1024x768 code that uses them.
 		/// </summary>
 		private static void CreateScreens800()
 		{
 			cFormRef.FRMMain = new frmMain();
-			cFormRef.FRMMain_1024x768 = cFormRef.FRMMain;
 			cFormRef.FRMMusicLibrary = new frmMusicLibrary();
-			cFormRef.FRMMusicLibrary_1024x768 = cFormRef.FRMMusicLibrary;
 			cFormRef.FRMNowPlaying = new frmNowPlaying();
-			cFormRef.FRMNowPlaying_1024x768 = cFormRef.FRMNowPlaying;
 			cFormRef.FRMQueue = new frmQueue();
-			cFormRef.FRMQueue_1024x768 = cFormRef.FRMQueue;
 			cFormRef.FRMAlbums6 = new frmAlbums6();
-			cFormRef.FRMAlbums6_1024x768 = cFormRef.FRMAlbums6;
 			cFormRef.FRMArtists = new frmArtists();
-			cFormRef.FRMArtists_1024x768 = cFormRef.FRMArtists;
 			cFormRef.FRMSongs = new frmSongs();
-			cFormRef.FRMSongs_1024x768 = cFormRef.FRMSongs;
 			cFormRef.FRMArtistSongs = new frmArtistSongs();
-			cFormRef.FRMArtistSongs_1024x768 = cFormRef.FRMArtistSongs;
 			cFormRef.FRMConfirm = new frmConfirm();
 			cFormRef.FRMConfirm_1024x768 = new frmConfirm_1024x768();
 			cFormRef.FRMSearch = new frmSearch();
 			cFormRef.FRMSearch_1024x768 = new frmSearch_1024x768();
 			cFormRef.FRMKeyboard = new frmKeyboard();
-			cFormRef.FRMKeyboard_1024x768 = cFormRef.FRMKeyboard;
 			cFormRef.FRMTop10 = new frmTop10();
-			cFormRef.FRMTop10_1024x768 = cFormRef.FRMTop10;
 			cFormRef.FRMHistory = new frmHistory();
-			cFormRef.FRMHistory_1024x768 = cFormRef.FRMHistory;
 			cFormRef.FRMSongInfo = new frmSongInfo();
-			cFormRef.FRMSongInfo_1024x768 = cFormRef.FRMSongInfo;
 			cFormRef.FRMOnlineCovers = new frmOnlineCovers();
-			cFormRef.FRMOnlineCovers_1024x768 = cFormRef.FRMOnlineCovers;
 			cFormRef.FRMOptions = new frmOptions();
-			cFormRef.FRMOptions_1024x768 = cFormRef.FRMOptions;
 			cFormRef.FRMGeneralOptions = new frmGeneralOptions();
-			cFormRef.FRMGeneralOptions_1024x768 = cFormRef.FRMGeneralOptions;
 			cFormRef.FRMGenres = new frmGenres();
-			cFormRef.FRMGenres_1024x768 = cFormRef.FRMGenres;
 			cFormRef.FRMNonMP3Tagger = new frmNonMP3Tagger();
-			cFormRef.FRMNonMP3Tagger_1024x768 = cFormRef.FRMNonMP3Tagger;
 			cFormRef.FRMRip = new frmRip();
-			cFormRef.FRMRip_1024x768 = cFormRef.FRMRip;
 			cFormRef.FRMPasswords = new frmPasswords();
-			cFormRef.FRMPasswords_1024x768 = cFormRef.FRMPasswords;
 			cFormRef.FRMPurchase = new frmPurchase();
-			cFormRef.FRMPurchase_1024x768 = cFormRef.FRMPurchase;
 			cFormRef.FRMScreenElements = new frmScreenElements();
 			cFormRef.FRMScreenElements_1024x768 = new frmScreenElements_1024x768();
 			cFormRef.FRMAutoDJ = new frmAutoDJ();
