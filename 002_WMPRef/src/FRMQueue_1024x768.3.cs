@@ -205,7 +205,7 @@ namespace WMPRef
 			}
 			this.ScrollQueue(nPage);
 
-			bool bPlaying = (this.lvQueue.Items.Count > 0);
+			bool bPlaying = cFormRef.FRMNowPlaying_1024x768.SongPlaying();
 			if (bPlaying)
 			{
 				this.lblNowPlayingArtist.Text = this.lvQueue.Items[0].SubItems[1].Text;
@@ -216,7 +216,7 @@ namespace WMPRef
 		}
 
 		/// <summary>
-		/// The now-playing block shows while a song is in the queue.
+		/// The now-playing block shows while a song plays.
 		/// </summary>
 		public void ShowNowPlayingBlock(bool bPlaying)
 		{

@@ -691,8 +691,14 @@ namespace WMPRef
 			cGenericRoutines cGenericRoutines = new cGenericRoutines();
 			OleDbConnection DBConn = new OleDbConnection(cGlobals.DBConnStr);
 
+			string strGenres = GetGenresDoNotShowCommaList();
 			string strSql = "SELECT DISTINCT Album, Filename FROM MusicLibrary1 " +
-				" WHERE Artist = '" + cGenericRoutines.SQLEncode(sArtist) + "'" + " ORDER BY Album";
+				" WHERE Artist = '" + cGenericRoutines.SQLEncode(sArtist) + "'";
+			if(strGenres != "") 
+			{
+				strSql += " AND Genre NOT IN (" + strGenres + ")";
+			}
+			strSql += " ORDER BY Album";
 			OleDbDataReader myOleDbDataReader;
 			myOleDbDataReader = cDatabase.FillDataReader(strSql, DBConn);
 				
@@ -891,7 +897,13 @@ namespace WMPRef
 			cDatabase cDatabase = new cDatabase();
 			cGenericRoutines cGenericRoutines = new cGenericRoutines();
 			OleDbConnection DBConn = new OleDbConnection(cGlobals.DBConnStr);
-			string strSql = "SELECT DISTINCT Artist FROM MusicLibrary1 ORDER BY Artist";
+			string strGenres = GetGenresDoNotShowCommaList();
+			string strSql = "SELECT DISTINCT Artist FROM MusicLibrary1 ";
+			if(strGenres != "") 
+			{
+				strSql += " WHERE Genre NOT IN (" + strGenres + ")";
+			}
+			strSql += " ORDER BY Artist";
 			OleDbDataReader myOleDbDataReader;
 			myOleDbDataReader = cDatabase.FillDataReader(strSql, DBConn);
 			return myOleDbDataReader;

@@ -90,9 +90,9 @@ namespace WMPRef
 
 		private void frmMain_Activated(object sender, EventArgs e)
 		{
-			// Coming back to the menu shows the now-playing block only while a song is in the
-			// queue, and redraws its cover.
-			this.ShowNowPlayingControls(cFormRef.FRMQueue_1024x768.lvQueue.Items.Count > 0);
+			// Coming back to the menu shows the now-playing block only while a song plays, and
+			// redraws its cover.
+			this.ShowNowPlayingControls(cFormRef.FRMNowPlaying_1024x768.SongPlaying());
 			this.picNowPlaying.Refresh();
 		}
 
@@ -123,6 +123,8 @@ namespace WMPRef
 					if (cGlobals.TrialLimitReached)
 					{
 						cFormRef.FRMNowPlaying_1024x768.WMP1.Ctlcontrols.stop();
+						this.PublishNowPlaying("", "", "", "");
+						cFormRef.FRMNowPlaying_1024x768.HideNowPlayingButtons();
 						return;
 					}
 					// CheckTrialSongCount counts this play, shows the nag and returns true on the
@@ -172,6 +174,7 @@ namespace WMPRef
 				{
 					cFormRef.FRMNowPlaying_1024x768.WMP1.Ctlcontrols.stop();
 					this.PublishNowPlaying("", "", "", "");
+					cFormRef.FRMNowPlaying_1024x768.HideNowPlayingButtons();
 					if (cGlobals.RandomMode)
 					{
 						cFormRef.FRMQueue_1024x768.SelectRandomSong();

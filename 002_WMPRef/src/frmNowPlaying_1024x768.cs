@@ -225,8 +225,17 @@ namespace WMPRef
 			this.pnlVol.Visible = bShowVolume;
 			this.pnlComingUp.Visible = bShowComingUp;
 
-			bool bPlaying = (cFormRef.FRMQueue_1024x768 != null && cFormRef.FRMQueue_1024x768.lvQueue.Items.Count > 0);
-			this.ShowNowPlayingBlocks(bPlaying);
+			this.ShowNowPlayingBlocks(this.SongPlaying());
+		}
+
+		/// <summary>
+		/// A song plays (or is paused) while the queue holds it in row 0 and the player has not been
+		/// stopped: once the trial limit is reached, PlayCurrentSong stops the player and row 0 waits.
+		/// </summary>
+		public bool SongPlaying()
+		{
+			return cFormRef.FRMQueue_1024x768 != null && cFormRef.FRMQueue_1024x768.lvQueue.Items.Count > 0
+				&& WMP1.playState != WMPLib.WMPPlayState.wmppsStopped;
 		}
 
 		/// <summary>

@@ -45,7 +45,7 @@ namespace WMPRef
 			
 			// Every row is visited, but only rows 0 to 7 have a tile case, so row N goes to tile
 			// N+1 (row 0 to pnlTitle1, row 7 to pnlTitle8). With an empty list the loop never
-			// runs, so the match label and scroll hint keep their previous state.
+			// runs, so the match label is set after the loop.
 			for (i = 0; i <= intArtists - 1; i++)
 			{
 				//Retrieve artist info from the list
@@ -372,6 +372,11 @@ namespace WMPRef
 						}
 						break;
 				}
+			}
+			if (intArtists == 0)
+			{
+				this.lblMatches.Text = "0 Matches Found";
+				this.lblMatches.Visible = true;
 			}
 		}
 		

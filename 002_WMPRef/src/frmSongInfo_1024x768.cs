@@ -165,12 +165,27 @@ namespace WMPRef
 				}
 				// The browsers are rebuilt so they show the new artist/album names.
 				lib.RefreshJukebox(true, true, false);
-				// The album's song list the confirm screen returns to is read again as well; its
-				// labels hold the names as CleanText wrote them.
+				// The song list the confirm screen returns to is read again as well; its labels hold
+				// the names as CleanText wrote them.
 				if (cGlobals.LastScreen == "frmSongs")
 				{
 					frmSongs_1024x768 frmSongs = cFormRef.FRMSongs_1024x768;
 					frmSongs.GetArtistAlbumSongs(Gen.CleanText2(frmSongs.lblArtist.Text), Gen.CleanText2(frmSongs.lblAlbum.Text), Gen.CleanText2(frmSongs.lblArtist.Tag.ToString()), frmSongs.picMainCover.Image);
+				}
+				else if (cGlobals.LastScreen == "frmArtistSongs")
+				{
+					frmArtistSongs_1024x768 frmArtistSongs = cFormRef.FRMArtistSongs_1024x768;
+					frmArtistSongs.GetArtistSongs(Gen.CleanText2(frmArtistSongs.lblArtist.Text));
+					frmArtistSongs.ScrollSongs(int.Parse(frmArtistSongs.lblSongPage.Text));
+				}
+				// The confirm screen Back returns to shows the saved values.
+				if (cGlobals.ResMode == 1)
+				{
+					cFormRef.FRMConfirm.SetUpConfirmScreen(lblURL.Text, txtAlbum.Text, txtArtist.Text, txtTitle.Text, cFormRef.FRMConfirm.lblDuration.Text);
+				}
+				else
+				{
+					cFormRef.FRMConfirm_1024x768.SetUpConfirmScreen(lblURL.Text, txtAlbum.Text, txtArtist.Text, txtTitle.Text, cFormRef.FRMConfirm_1024x768.lblDuration.Text);
 				}
 
 				txtArtistOrig.Text = txtArtist.Text;

@@ -92,6 +92,10 @@ namespace WMPRef.Tests
                     TestApp.Click(genres.lblBack);
                     Assert.True(options.Visible);
                     Assert.Equal(show, Albums().Contains("Lib Album B"));
+                    Assert.Equal(show, cFormRef.FRMArtists_1024x768.lstArtists.Items.Cast<ListViewItem>().Any(i => i.SubItems[1].Text == "Lib Artist B"));
+                    var rdr = lib.GetAllAlbumsByArtist("Lib Artist B");
+                    Assert.Equal(show, rdr.HasRows);
+                    rdr.Close();
                     TestApp.Click(options.lblMusicLibrary);
                 }
 

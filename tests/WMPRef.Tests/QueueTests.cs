@@ -136,6 +136,12 @@ namespace WMPRef.Tests
             Assert.Equal("Charlie", cFormRef.FRMQueue_1024x768.lblNowPlayingTitle.Text);
             Assert.True(WaitFor(() => q.Items.Count == 0 && wmp.playState.ToString() == "wmppsStopped"));
             Assert.Equal(4, nags.Count);
+            // Nothing plays now, and no screen says otherwise.
+            Assert.Equal("", cFormRef.FRMNowPlaying_1024x768.lblNowPlayingTitle.Text);
+            TestApp.Click(cFormRef.FRMMain_1024x768.lblCD);
+            Assert.False(cFormRef.FRMAlbums6_1024x768.lblNowPlaying.Visible);
+            cFormRef.FRMAlbums6_1024x768.Hide();
+            cFormRef.FRMMain_1024x768.Show();
 
             List<string> played = new List<string>();
             var rdr = new cMusicLibrary().GetHistory();
@@ -278,6 +284,10 @@ namespace WMPRef.Tests
                 Assert.Equal(last, wmp.URL);
                 Assert.Equal("wmppsStopped", wmp.playState.ToString());
                 Assert.Single(nags);
+                // The waiting song is not shown as playing.
+                TestApp.Click(cFormRef.FRMMain_1024x768.lblQueue);
+                Assert.False(Find(cFormRef.FRMQueue_1024x768, "pnlNowPlaying").Visible);
+                TestApp.Click(Find(cFormRef.FRMQueue_1024x768, "lblMenu"));
                 var times = new cMusicLibrary().GetTimesPlayed(more);
                 Assert.True(times.Read());
                 Assert.Equal("0", times["TimesPlayed"].ToString());

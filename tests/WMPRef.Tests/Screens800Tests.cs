@@ -121,6 +121,10 @@ namespace WMPRef.Tests
             TestApp.Click(cFormRef.FRMMain.lblSearch);
             frmSearch search = cFormRef.FRMSearch;
             Assert.True(search.Visible);
+            // No match still says so.
+            TestApp.Click(Find(search, "lblQ"));
+            Assert.Equal("0 Matches Found", Find(search, "lblMatches").Text);
+            TestApp.Click(Find(search, "lblClear"));
             foreach (char ch in "ZYX")
             {
                 TestApp.Click(Find(search, "lbl" + ch));

@@ -82,10 +82,29 @@ namespace WMPRef.Tests
                 Regex.Replace(Row(one), stamp, ""));
 
             TestApp.Click(Find(info, "lblBack"));
+            Assert.Equal("Info Uno", confirm.lblTitle.Text);
             TestApp.Click(confirm.lblBack);
             Assert.True(songs.Visible);
             Assert.Equal("1.  Info Uno", songs.lblTitle1.Text.Trim());
             songs.Hide();
+
+            // The same from the artist's song list, as the artist browser opens it.
+            frmArtistSongs_1024x768 artistSongs = cFormRef.FRMArtistSongs_1024x768;
+            artistSongs.lblArtist.Text = "Info Band";
+            artistSongs.GetArtistSongs("Info Band");
+            artistSongs.ScrollSongs(1);
+            artistSongs.Show();
+            Tap(Find(artistSongs, "lblTitle1"));
+            Tap(confirm.lblSongInfo);
+            Assert.Equal("Info Two", info.txtTitle.Text);
+            info.txtTitle.Text = "Info Dos";
+            TestApp.Click(Find(info, "lblSave"));
+            TestApp.Click(Find(info, "lblBack"));
+            Assert.Equal("Info Dos", confirm.lblTitle.Text);
+            TestApp.Click(confirm.lblBack);
+            Assert.True(artistSongs.Visible);
+            Assert.Equal("Info Dos", Find(artistSongs, "lblTitle1").Text);
+            artistSongs.Hide();
             cFormRef.FRMMain_1024x768.Show();
         }
     }
