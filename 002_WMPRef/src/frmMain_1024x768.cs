@@ -124,7 +124,6 @@ namespace WMPRef
 					{
 						cFormRef.FRMNowPlaying_1024x768.WMP1.Ctlcontrols.stop();
 						this.PublishNowPlaying("", "", "", "");
-						cFormRef.FRMNowPlaying_1024x768.HideNowPlayingButtons();
 						return;
 					}
 					// CheckTrialSongCount counts this play, shows the nag and returns true on the
@@ -174,7 +173,6 @@ namespace WMPRef
 				{
 					cFormRef.FRMNowPlaying_1024x768.WMP1.Ctlcontrols.stop();
 					this.PublishNowPlaying("", "", "", "");
-					cFormRef.FRMNowPlaying_1024x768.HideNowPlayingButtons();
 					if (cGlobals.RandomMode)
 					{
 						cFormRef.FRMQueue_1024x768.SelectRandomSong();
@@ -271,7 +269,7 @@ namespace WMPRef
 		/// <summary>
 		/// Shows the song on every screen's now-playing block. The covers are drawn from the
 		/// album name on the Now Playing screen and the track path in each picture's Tag. Empty
-		/// values clear the blocks.
+		/// values clear the blocks, and every screen shows that nothing plays.
 		/// </summary>
 		private void PublishNowPlaying(string sFile, string sArtist, string sTitle, string sAlbum)
 		{
@@ -297,6 +295,10 @@ namespace WMPRef
 			cFormRef.FRMArtists_1024x768.lblNowPlayingTitle.Text = sTitle;
 			cFormRef.FRMArtists_1024x768.picNowPlaying.Tag = sFile;
 			cFormRef.FRMArtists_1024x768.picNowPlaying.Refresh();
+			if (sFile == "")
+			{
+				cFormRef.FRMNowPlaying_1024x768.HideNowPlayingButtons();
+			}
 		}
 
 		/// <summary>
