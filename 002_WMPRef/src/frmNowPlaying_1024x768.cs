@@ -124,12 +124,14 @@ namespace WMPRef
 		}
 
 		/// <summary>
-		/// Shows queue row 0 (the song playing) and row 1 (coming up).
+		/// Shows queue row 0 (the song playing) and row 1 (coming up), or no song while none plays
+		/// (the trial limit holds row 0).
 		/// </summary>
 		private void ShowSong()
 		{
-			if (cFormRef.FRMQueue_1024x768 == null)
+			if (!this.SongPlaying())
 			{
+				this.HideNowPlayingButtons();
 				return;
 			}
 			ListView lvQueue = cFormRef.FRMQueue_1024x768.lvQueue;

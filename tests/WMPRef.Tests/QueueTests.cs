@@ -288,6 +288,12 @@ namespace WMPRef.Tests
                 TestApp.Click(cFormRef.FRMMain_1024x768.lblQueue);
                 Assert.False(Find(cFormRef.FRMQueue_1024x768, "pnlNowPlaying").Visible);
                 TestApp.Click(Find(cFormRef.FRMQueue_1024x768, "lblMenu"));
+                TestApp.Click(Find(cFormRef.FRMMain_1024x768, "pnlNowPlaying"));
+                Assert.True(cFormRef.FRMNowPlaying_1024x768.Visible);
+                string shown = cFormRef.FRMNowPlaying_1024x768.lblNowPlayingTitle.Text;
+                cFormRef.FRMNowPlaying_1024x768.Hide();
+                cFormRef.FRMMain_1024x768.Show();
+                Assert.Equal("", shown);
                 var times = new cMusicLibrary().GetTimesPlayed(more);
                 Assert.True(times.Read());
                 Assert.Equal("0", times["TimesPlayed"].ToString());
