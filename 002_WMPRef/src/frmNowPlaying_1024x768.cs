@@ -135,13 +135,10 @@ namespace WMPRef
 				return;
 			}
 			ListView lvQueue = cFormRef.FRMQueue_1024x768.lvQueue;
-			if (lvQueue.Items.Count > 0)
-			{
-				this.lblNowPlayingArtist.Text = lvQueue.Items[0].SubItems[1].Text;
-				this.lblNowPlayingTitle.Text = lvQueue.Items[0].SubItems[2].Text;
-				this.lblAlbum.Text = lvQueue.Items[0].SubItems[3].Text;
-				this.picNowPlaying.Tag = lvQueue.Items[0].Text;
-			}
+			this.lblNowPlayingArtist.Text = lvQueue.Items[0].SubItems[1].Text;
+			this.lblNowPlayingTitle.Text = lvQueue.Items[0].SubItems[2].Text;
+			this.lblAlbum.Text = lvQueue.Items[0].SubItems[3].Text;
+			this.picNowPlaying.Tag = lvQueue.Items[0].Text;
 			if (lvQueue.Items.Count > 1)
 			{
 				this.lblComingUp.Text = lvQueue.Items[1].SubItems[1].Text + " - " + lvQueue.Items[1].SubItems[2].Text;
