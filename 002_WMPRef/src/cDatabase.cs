@@ -194,10 +194,10 @@ namespace WMPRef
         cn.Open();
 
         OleDbCommand DBCommand = new OleDbCommand(SelectSQL, cn);
-        // ExecuteScalar returns null when the query yields no rows, so ToString throws here and
-        // the catch returns null; a NULL field comes back as DBNull and gives an empty string
-        // instead.
-        string retVal = DBCommand.ExecuteScalar().ToString();
+        // ExecuteScalar returns null when the query yields no rows, and null is returned then;
+        // a NULL field comes back as DBNull and gives an empty string.
+        object scalar = DBCommand.ExecuteScalar();
+        string retVal = (scalar == null) ? null : scalar.ToString();
 
         //Cleanup
         DBCommand.Dispose();
