@@ -432,11 +432,8 @@ namespace WMPRef
                     cFormRef.FRMImages.picTemp.Image = System.Drawing.Image.FromStream(AlbumArt);
                     
                     System.Drawing.Image Cover = cFormRef.FRMImages.picTemp.Image;
-                    // The picture is saved under the raw album name, but it is read back under the
-                    // cleaned name. If the album contains "&&" or characters CleanFileName
-                    // removes, the read does not find the saved file, and the lookup falls
-                    // through.
-                    Cover.Save(Path + Album + ".jpg");
+                    // The picture is saved and read back under the same cleaned name.
+                    Cover.Save(Path + CleanFileName(Album.Replace("&&", "&")) + ".jpg");
 
 
                     string CoverFilename = Path + CleanFileName(Album.Replace("&&", "&")) + ".jpg";
@@ -566,7 +563,7 @@ namespace WMPRef
 
               
                 // The image is read through a stream that is closed afterwards, so the .jpg on
-                // disk is not kept locked. Image.FromFile, used in the later steps, keeps the file
+                // disk is not kept locked. Image.FromFile, used in the app image steps, keeps the file
                 // open.
                 using (System.IO.Stream s = new System.IO.FileStream(CoverFilename, System.IO.FileMode.Open))
                 {
@@ -601,7 +598,10 @@ namespace WMPRef
 				try
 				{
 					string CoverFilename = Path + "Cover.jpg";
-					pic.Image = System.Drawing.Image.FromFile(CoverFilename);
+					using (System.Drawing.Image img = System.Drawing.Image.FromFile(CoverFilename))
+					{
+						pic.Image = new System.Drawing.Bitmap(img);
+					}
 					pic.SizeMode = PictureBoxSizeMode.StretchImage;
 					pic.Visible = ShowImage;
 					pic.Refresh();
@@ -619,7 +619,10 @@ namespace WMPRef
                 try
                 {
                     string CoverFilename = Path + "Folder.jpg";
-                    pic.Image = System.Drawing.Image.FromFile(CoverFilename);
+                    using (System.Drawing.Image img = System.Drawing.Image.FromFile(CoverFilename))
+                    {
+                        pic.Image = new System.Drawing.Bitmap(img);
+                    }
                     pic.SizeMode = PictureBoxSizeMode.StretchImage;
                     pic.Visible = ShowImage;
                     pic.Refresh();
@@ -646,9 +649,8 @@ namespace WMPRef
 				if (ExtractImage == true)
 				{
 					System.Drawing.Image Cover = pic.Image;
-					// This is the same save path as the rendering method: the raw album name, with
-					// no cleaning.
-					Cover.Save(Path + Album + ".jpg");
+					// Saved under the cleaned name that the first step reads back.
+					Cover.Save(Path + CleanFileName(Album.Replace("&&", "&")) + ".jpg");
 				}
 				pic.Visible = ShowImage;
 				pic.Refresh();
