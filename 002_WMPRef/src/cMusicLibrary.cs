@@ -959,7 +959,7 @@ namespace WMPRef
 					
 		/// <summary>
 		/// Returns the lowest ID, or 0 when the table is empty. On an empty table Min(ID) gives
-		/// null, and int.Parse of "" throws, because this method has no catch.
+		/// null, which is read as 0.
 		/// </summary>
 		public int GetMusicLibraryMin()		
 		{		
@@ -973,7 +973,7 @@ namespace WMPRef
 			{
 				while (myOleDbDataReader.Read()) 
 				{
-					int Result = int.Parse(myOleDbDataReader[0].ToString());
+					int Result = myOleDbDataReader.IsDBNull(0) ? 0 : int.Parse(myOleDbDataReader[0].ToString());
 					return Result;
 				}
 			}
@@ -997,7 +997,7 @@ namespace WMPRef
 			{
 				while (myOleDbDataReader.Read()) 
 				{
-					int Result = int.Parse(myOleDbDataReader[0].ToString());
+					int Result = myOleDbDataReader.IsDBNull(0) ? 0 : int.Parse(myOleDbDataReader[0].ToString());
 					return Result;
 				}
 			}
@@ -1048,7 +1048,8 @@ namespace WMPRef
 
 			// Keeps drawing IDs until one matches a row with a non-empty FileName, since IDs
 			// between Min and Max can have gaps. On an empty table Min and Max are both 0, so the
-			// only draw is ID 0; if no row has a non-empty FileName, the loop never ends.
+			// only draw is ID 0 and its empty result is returned; if no row has a non-empty
+			// FileName, the loop never ends.
 			do 
 			{
 				//Generate a random number between those id's
@@ -1071,7 +1072,7 @@ namespace WMPRef
 				DataRow MyRow = MyDataSet.Tables[0].Rows[0];
 				FileName = MyRow["FileName"].ToString();
 
-			} while (FileName == "");
+			} while (FileName == "" && Max > 0);
 
 			return MyDataSet;
 		}

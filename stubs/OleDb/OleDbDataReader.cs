@@ -52,6 +52,11 @@ namespace System.Data.OleDb
             get { return Rows[Current][ordinal]; }
         }
 
+        public bool IsDBNull(int ordinal)
+        {
+            return this[ordinal] is DBNull;
+        }
+
         /// <summary>
         /// Column names match without regard to case, as in OleDb (the code reads "Filename" from
         /// a query that selects FileName).
