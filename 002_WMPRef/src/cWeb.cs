@@ -53,11 +53,13 @@ namespace WMPRef
             RestCall = RestCall + "&f=xml";
 
             Stream strm = null;
+            WebResponse resp = null;
 
             try
             {
                 req = WebRequest.Create(RestCall);
-                strm = req.GetResponse().GetResponseStream();
+                resp = req.GetResponse();
+                strm = resp.GetResponseStream();
 
                 StreamReader reader = new StreamReader(strm);
 
@@ -84,6 +86,11 @@ namespace WMPRef
             {
                 frmError frm = new frmError();
                 frm.ShowErrorDialog(ex.StackTrace, ex.Message, ClassName, FunctionName);
+            }
+            finally
+            {
+                if (strm != null) strm.Close();
+                if (resp != null) resp.Close();
             }
             return returXML;
         }
@@ -112,11 +119,13 @@ namespace WMPRef
             RestCall = RestCall + "&ResponseGroup=Images";
 
             Stream strm = null;
+            WebResponse resp = null;
 
             try
             {
                 req = WebRequest.Create(RestCall);
-                strm = req.GetResponse().GetResponseStream();
+                resp = req.GetResponse();
+                strm = resp.GetResponseStream();
 
                 StreamReader reader = new StreamReader(strm);
 
@@ -137,6 +146,11 @@ namespace WMPRef
             {
                 frmError frm = new frmError();
                 frm.ShowErrorDialog(ex.StackTrace, ex.Message, ClassName, FunctionName);
+            }
+            finally
+            {
+                if (strm != null) strm.Close();
+                if (resp != null) resp.Close();
             }
             return returXML;
 
