@@ -306,6 +306,8 @@ namespace WMPRef
                 System.Data.DataSet result = lib.GetRandomAlbum();
                 Application.DoEvents();
 
+                if (result.Tables[0].Rows.Count == 0)
+                    break;
                 System.Data.DataRow dr = result.Tables[0].Rows[0];
                 System.String sFileName = System.Convert.ToString(dr["FileName"]);
                 System.String sArtist = System.Convert.ToString(dr["Artist"]);
