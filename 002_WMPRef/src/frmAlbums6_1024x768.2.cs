@@ -450,6 +450,8 @@ namespace WMPRef
                 frmError frmError1 = new frmError();
                 frmError1.ShowErrorDialog(StackTrace, Message, ClassName, FunctionName);
             }
+
+            loReader.Close();
         }
         #endregion
         #region FillListAlbums2 REVISED
