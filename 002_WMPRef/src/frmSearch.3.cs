@@ -253,11 +253,9 @@ namespace WMPRef
         // the contains pattern is listed once.
         strSQL = "SELECT DISTINCT Artist, COUNT(Artist) As ArtistCount FROM MusicLibrary1  WHERE Artist LIKE '" + objSQL.SQLEncode(sArtist) + "%'";
         strSQL += " GROUP BY Artist";
-        strSQL += " ORDER BY Artist";
         strSQL += " UNION";
         strSQL = strSQL + " SELECT DISTINCT Artist, COUNT(Artist) As ArtistCount FROM MusicLibrary1  WHERE Artist LIKE '%" + objSQL.SQLEncode(sArtist) + "'";
         strSQL += " GROUP BY Artist";
-        strSQL += " ORDER BY Artist";
         strSQL += " UNION";
         strSQL = strSQL + " SELECT DISTINCT Artist, COUNT(Artist) As ArtistCount FROM MusicLibrary1  WHERE Artist LIKE '%" + objSQL.SQLEncode(sArtist) + "%'";
         strSQL += " GROUP BY Artist";
@@ -332,6 +330,7 @@ namespace WMPRef
           lvItem.SubItems.Add(lvSubTime);
         }
       }
+      dtSongRS.Close();
 
       UpdateArtistPanel();
     }
@@ -354,6 +353,7 @@ namespace WMPRef
       string strThisArtist = "";
 
       lblCurrSongPage.Text = "1";
+      lblMaxPage.Text = "1";
       lstSongsAlpha.Clear();
 
       int j = 0;
@@ -398,6 +398,7 @@ namespace WMPRef
           strThisArtist = strArtist;
         }
       }
+      dtSongRS.Close();
 
       UpdateArtistPanel();
     }
@@ -420,6 +421,7 @@ namespace WMPRef
       intCount = 0;
 
       lblCurrSongPage.Text = "1";
+      lblMaxPage.Text = "1";
       lstSongsAlpha.Clear();
 
       int j = 0;
@@ -461,6 +463,7 @@ namespace WMPRef
           strThisArtist = strArtist;
         }
       }
+      dtSongRS.Close();
 
       UpdateArtistPanel();
     }
