@@ -509,13 +509,11 @@ namespace WMPRef
 				SQLStr += " WHERE Artist LIKE '" + objGenericRoutines.SQLEncode(sArtist) + "%'";
 				SQLStr += SQLAddOn;
 				SQLStr += " GROUP BY Artist";
-				SQLStr += " ORDER BY Artist";
 				SQLStr += " UNION";
 				SQLStr += " SELECT DISTINCT Artist, COUNT(Artist) As ArtistCount FROM MusicLibrary1 "; 
 				SQLStr += " WHERE Artist LIKE '%" + objGenericRoutines.SQLEncode(sArtist) + "'";
 				SQLStr += SQLAddOn;
 				SQLStr += " GROUP BY Artist";
-				SQLStr += " ORDER BY Artist";
 				SQLStr += " UNION";
 				SQLStr += " SELECT DISTINCT Artist, COUNT(Artist) As ArtistCount FROM MusicLibrary1 "; 
 				SQLStr += " WHERE Artist LIKE '%" + objGenericRoutines.SQLEncode(sArtist) + "%'";
@@ -620,6 +618,7 @@ namespace WMPRef
 						itemx.SubItems.Add(subItem6);
 				}
 			}
+			objOleDbDataReader.Close();
 			UpdateArtistPanel();
 		}
 
@@ -637,6 +636,7 @@ namespace WMPRef
 			string prevartist ="";
 			string prevalbum ="";
 			lblCurrSongPage.Text = "1";
+			lblMaxPage.Text = "1";
 			lstSongsAlpha.Clear();
 			int rowcnt = 0;
 			int totpage = 1;
@@ -699,6 +699,7 @@ namespace WMPRef
 					prevartist = artist;
 				}
 			}
+			objOleDbDataReader.Close();
 			UpdateArtistPanel();
 		}
 		public void SearchForArtists()
@@ -714,6 +715,7 @@ namespace WMPRef
 			int songcnt = 0; 
 			string prevartist ="";
 			lblCurrSongPage.Text = "1";
+			lblMaxPage.Text = "1";
 			lstSongsAlpha.Clear();
 			int rowcnt = 0;
 			int totpage = 1;
@@ -755,6 +757,7 @@ namespace WMPRef
 					prevartist = artist;
 				}
 			}
+			objOleDbDataReader.Close();
 			UpdateArtistPanel();
 		}
 
