@@ -1808,11 +1808,9 @@ namespace WMPRef
 
                     try
                     {
-                        // This cast throws when the Track column is not a boxed int, for example
-                        // when it holds a database null. The error dialog is shown and the row is
-                        // still added. In that case nTN keeps the previous row's number, or 0 on
-                        // the first row.
-                        nTN = (int)rdrByTrack["Track"];
+                        // A Track value that is not an int, such as a database null, counts as
+                        // track 0.
+                        nTN = rdrByTrack["Track"] is int ? (int)rdrByTrack["Track"] : 0;
                     }
                     catch (Exception ex)
                     {
@@ -1907,9 +1905,8 @@ namespace WMPRef
                         }
                     }
 
-                    // Unlike the by-track pass, this cast is not inside a try. A Track value that
-                    // is not an int leaves the method here, before UpdateTitleButtons runs.
-                    nTN = (int)rdrAlpha["Track"];
+                    // As in the by-track pass, a Track value that is not an int counts as track 0.
+                    nTN = rdrAlpha["Track"] is int ? (int)rdrAlpha["Track"] : 0;
 
                     if (sDuration.Trim() == "Video")
                     {
@@ -2060,7 +2057,7 @@ namespace WMPRef
 
                     try
                     {
-                        nTN = (int)rdrByTrack["Track"];
+                        nTN = rdrByTrack["Track"] is int ? (int)rdrByTrack["Track"] : 0;
                     }
                     catch (Exception ex)
                     {
@@ -2145,7 +2142,7 @@ namespace WMPRef
                         }
                     }
 
-                    nTN = (int)rdrAlpha["Track"];
+                    nTN = rdrAlpha["Track"] is int ? (int)rdrAlpha["Track"] : 0;
 
                     if (sDuration.Trim() == "Video")
                     {
