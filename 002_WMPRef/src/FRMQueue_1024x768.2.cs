@@ -450,9 +450,12 @@ namespace WMPRef
 
 		public void SelectRandomSong()
 		{
-			// This reads the first row without checking, so GetRandomSong must return at least one
-			// row.
+			// An empty library, or a drawn ID with no row, gives no row and queues nothing.
 			DataSet randomSong = this.ml.GetRandomSong();
+			if (randomSong.Tables[0].Rows.Count == 0)
+			{
+				return;
+			}
 			DataRow dataRow = randomSong.Tables[0].Rows[0];
 			string strFileName = dataRow["FileName"].ToString();
 			string strArtist = dataRow["Artist"].ToString();
