@@ -24,7 +24,7 @@ namespace WMPRef.Tests
         }
 
         /// <summary>A tap: the screens act on MouseUp.</summary>
-        static void Tap(Control c)
+        internal static void Tap(Control c)
         {
             MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
             Raise(c, "OnMouseDown", e);

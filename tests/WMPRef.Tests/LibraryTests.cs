@@ -104,9 +104,20 @@ namespace WMPRef.Tests
                 Assert.Equal(0, lib.GetMusicLibraryCount());
                 Assert.StartsWith("0 Songs", screen.lblSongCount.Text);
                 Assert.Empty(Albums());
+
+                // An empty library: Spin 'Em spins no album and gives the screen its buttons back,
+                // and random play queues nothing.
+                frmAlbums6_1024x768 covers = cFormRef.FRMAlbums6_1024x768;
+                TestApp.Click(menu.lblCD);
+                AlbumTests.Tap(covers.lblSlots);
+                Assert.True(covers.lblMenu.Visible);
+                Assert.Empty(cFormRef.FRMQueue_1024x768.lvQueue.Items);
+                TestApp.Click(menu.lblRandom);
+                Assert.Empty(cFormRef.FRMQueue_1024x768.lvQueue.Items);
             }
             finally
             {
+                cGlobals.RandomMode = false;
                 answerer.Stop();
                 lib.UpdateGenreDisplay("Swing", 1);
                 foreach (string f in new[] { a1, a2, b1, c1 })
@@ -114,7 +125,7 @@ namespace WMPRef.Tests
                     lib.DeleteRecord(f);
                 }
                 screen.bFromOptions = false;
-                foreach (Form f in new Form[] { screen, kb, options, cFormRef.FRMGenres_1024x768 })
+                foreach (Form f in new Form[] { screen, kb, options, cFormRef.FRMGenres_1024x768, cFormRef.FRMAlbums6_1024x768 })
                 {
                     f.Hide();
                 }
