@@ -1,4 +1,4 @@
-// Stand-in for the CD-ripper ActiveX control that 001_AudioCDRipperOCX declares (cAudioCDRipperClass),
+// Stand-in for the CD-ripper ActiveX control that AudioCDRipperOCX declares (cAudioCDRipperClass),
 // which cannot be created here. It has one drive with a disc of four tracks (three audio, one data)
 // and writes no files: Rip raises Progress up to 100 for each audio track, then Done. Listeners are
 // handed to the interop library's own event provider, as the runtime does for a COM object.
