@@ -2,7 +2,7 @@ namespace WMPRef
 {
     public partial class frmAlbums6_1024x768
     {
-        // Controls created in InitializeComponent (frmAlbums6_1024x768.3.Designer.cs), declared
+        // Controls created in InitializeComponent (frmAlbums6_1024x768.Layout.Designer.cs), declared
         // with the type each is created with and in the same order. The ones other screens
         // reach through cFormRef are public.
         private System.Windows.Forms.ListView lstAlbums;
