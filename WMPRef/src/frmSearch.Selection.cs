@@ -71,76 +71,76 @@ namespace WMPRef
 
 		private void SelectSongTitle(int CurrIndex)
 		{
+			string URL = "";
 			string Artist = "";
 			string SongTitle = "";
-			string Disc = "";
 			string AlbumName = "";
 			string Duration = "0:00";
 
-			// Reads back what ScrollSongs stored on tile CurrIndex: artist on picArtist, album
+			// Reads back what ScrollSongs stored on tile CurrIndex: the file on picArtist, album
 			// name on pnlTitle, duration on lblArtistTitle. An index outside 1 to 8 passes empty
 			// strings and "0:00".
 			switch (CurrIndex)
 			{
 				case 1:
-					Artist = picArtist1.Tag.ToString();
-					Disc = lblArtistTitle1.Text.ToString();
-					SongTitle = lblArtistArtist1.Text.ToString();
+					URL = picArtist1.Tag.ToString();
+					SongTitle = lblArtistTitle1.Text.ToString();
+					Artist = lblArtistArtist1.Text.ToString();
 					AlbumName = pnlTitle1.Tag.ToString();
 					Duration = lblArtistTitle1.Tag.ToString();
 					break;
 				case 2:
-					Artist = picArtist2.Tag.ToString();
-					Disc = lblArtistTitle2.Text.ToString();
-					SongTitle = lblArtistArtist2.Text.ToString();
+					URL = picArtist2.Tag.ToString();
+					SongTitle = lblArtistTitle2.Text.ToString();
+					Artist = lblArtistArtist2.Text.ToString();
 					AlbumName = pnlTitle2.Tag.ToString();
 					Duration = lblArtistTitle2.Tag.ToString();
 					break;
 				case 3:
-					Artist = picArtist3.Tag.ToString();
-					Disc = lblArtistTitle3.Text.ToString();
-					SongTitle = lblArtistArtist3.Text.ToString();
+					URL = picArtist3.Tag.ToString();
+					SongTitle = lblArtistTitle3.Text.ToString();
+					Artist = lblArtistArtist3.Text.ToString();
 					AlbumName = pnlTitle3.Tag.ToString();
 					Duration = lblArtistTitle3.Tag.ToString();
 					break;
 				case 4:
-					Artist = picArtist4.Tag.ToString();
-					Disc = lblArtistTitle4.Text.ToString();
-					SongTitle = lblArtistArtist4.Text.ToString();
+					URL = picArtist4.Tag.ToString();
+					SongTitle = lblArtistTitle4.Text.ToString();
+					Artist = lblArtistArtist4.Text.ToString();
 					AlbumName = pnlTitle4.Tag.ToString();
 					Duration = lblArtistTitle4.Tag.ToString();
 					break;
 				case 5:
-					Artist = picArtist5.Tag.ToString();
-					Disc = lblArtistTitle5.Text.ToString();
-					SongTitle = lblArtistArtist5.Text.ToString();
+					URL = picArtist5.Tag.ToString();
+					SongTitle = lblArtistTitle5.Text.ToString();
+					Artist = lblArtistArtist5.Text.ToString();
 					AlbumName = pnlTitle5.Tag.ToString();
 					Duration = lblArtistTitle5.Tag.ToString();
 					break;
 				case 6:
-					Artist = picArtist6.Tag.ToString();
-					Disc = lblArtistTitle6.Text.ToString();
-					SongTitle = lblArtistArtist6.Text.ToString();
+					URL = picArtist6.Tag.ToString();
+					SongTitle = lblArtistTitle6.Text.ToString();
+					Artist = lblArtistArtist6.Text.ToString();
 					AlbumName = pnlTitle6.Tag.ToString();
 					Duration = lblArtistTitle6.Tag.ToString();
 					break;
 				case 7:
-					Artist = picArtist7.Tag.ToString();
-					Disc = lblArtistTitle7.Text.ToString();
-					SongTitle = lblArtistArtist7.Text.ToString();
+					URL = picArtist7.Tag.ToString();
+					SongTitle = lblArtistTitle7.Text.ToString();
+					Artist = lblArtistArtist7.Text.ToString();
 					AlbumName = pnlTitle7.Tag.ToString();
 					Duration = lblArtistTitle7.Tag.ToString();
 					break;
 				case 8:
-					Artist = picArtist8.Tag.ToString();
-					Disc = lblArtistTitle8.Text.ToString();
-					SongTitle = lblArtistArtist8.Text.ToString();
+					URL = picArtist8.Tag.ToString();
+					SongTitle = lblArtistTitle8.Text.ToString();
+					Artist = lblArtistArtist8.Text.ToString();
 					AlbumName = pnlTitle8.Tag.ToString();
 					Duration = lblArtistTitle8.Tag.ToString();
 					break;
 			}
 
-			cFormRef.FRMConfirm.SetUpConfirmScreen(Artist, AlbumName, SongTitle, Disc, Duration);		
+			cFormRef.FRMConfirm.SetUpConfirmScreen(URL, AlbumName, Artist, SongTitle, Duration);		
 			cGlobals.LastScreen = "frmSearch";
 			cFormRef.FRMConfirm.Visible = true;
 			this.Visible = false;
@@ -204,64 +204,64 @@ namespace WMPRef
 		{
 			string Artist = "";
 			string Disc = "";
-			string ArtistPhoto = "";
+			string BandName = "";
 			System.Drawing.Image ArtistImage = null;
-			// In album mode the picArtist tag holds the cover key, the lblArtistArtist text the
-			// artist and the pnlTitle tag the album name (see ScrollCDs); the image passed on is
-			// the cover already rendered on the tile.
+			// In album mode the lblArtistArtist text holds the artist, its tag the band name and
+			// the pnlTitle tag the album name (see ScrollCDs and UpdateArtistPanel); the image
+			// passed on is the cover already rendered on the tile.
 			switch (CurrIndex)
 			{
 				case 1:
 					Artist = lblArtistArtist1.Text.ToString();
-					ArtistPhoto = lblArtistArtist1.Tag.ToString();
+					BandName = lblArtistArtist1.Tag.ToString();
 					Disc = pnlTitle1.Tag.ToString();
 					ArtistImage = picArtist1.Image;
 					break;
 				case 2:
 					Artist = lblArtistArtist2.Text.ToString();
-					ArtistPhoto = lblArtistArtist2.Tag.ToString();
+					BandName = lblArtistArtist2.Tag.ToString();
 					Disc = pnlTitle2.Tag.ToString();
 					ArtistImage = picArtist2.Image;
 					break;
 				case 3:
 					Artist = lblArtistArtist3.Text.ToString();
-					ArtistPhoto = lblArtistArtist3.Tag.ToString();
+					BandName = lblArtistArtist3.Tag.ToString();
 					Disc = pnlTitle3.Tag.ToString();
 					ArtistImage = picArtist3.Image;
 					break;
 				case 4:
 					Artist = lblArtistArtist4.Text.ToString();
-					ArtistPhoto = lblArtistArtist4.Tag.ToString();
+					BandName = lblArtistArtist4.Tag.ToString();
 					Disc = pnlTitle4.Tag.ToString();
 					ArtistImage = picArtist4.Image;
 					break;
 				case 5:
 					Artist = lblArtistArtist5.Text.ToString();
-					ArtistPhoto = lblArtistArtist5.Tag.ToString();
+					BandName = lblArtistArtist5.Tag.ToString();
 					Disc = pnlTitle5.Tag.ToString();
 					ArtistImage = picArtist5.Image;
 					break;
 				case 6:
 					Artist = lblArtistArtist6.Text.ToString();
-					ArtistPhoto = lblArtistArtist6.Tag.ToString();
+					BandName = lblArtistArtist6.Tag.ToString();
 					Disc = pnlTitle6.Tag.ToString();
 					ArtistImage = picArtist6.Image;
 					break;
 				case 7:
 					Artist = lblArtistArtist7.Text.ToString();
-					ArtistPhoto = lblArtistArtist7.Tag.ToString();
+					BandName = lblArtistArtist7.Tag.ToString();
 					Disc = pnlTitle7.Tag.ToString();
 					ArtistImage = picArtist7.Image;
 					break;
 				case 8:
 					Artist = lblArtistArtist8.Text.ToString();
-					ArtistPhoto = lblArtistArtist8.Tag.ToString();
+					BandName = lblArtistArtist8.Tag.ToString();
 					Disc = pnlTitle8.Tag.ToString();
 					ArtistImage = picArtist8.Image;
 					break;
 			}
 			cGlobals.LastScreen = "frmSearch";
-			cFormRef.FRMSongs.GetArtistAlbumSongs(Artist, Disc, ArtistPhoto, ArtistImage);
+			cFormRef.FRMSongs.GetArtistAlbumSongs(Artist, Disc, BandName, ArtistImage);
 			cFormRef.FRMSongs.GetArtistOtherAlbums(Artist, true);
 			this.Visible = false;
 		}
@@ -574,9 +574,9 @@ namespace WMPRef
 			int StartIndex = 0;
 			int StartNumber = 0;
 			int EndNumber = 0;
-			string Artist = "";
+			string URL = "";
 			string SongTitle = "";
-			string Disc = "";
+			string Artist = "";
 			string AlbumName = "";
 			string Duration = "0:00";
 
@@ -606,11 +606,11 @@ namespace WMPRef
 				try
 				{
                     bool b1 = lstSongsAlpha.Items[StartIndex].Text.ToString() == "";
-					// Song rows: column 1 artist, 2 title, 3 disc, 4 album name, 6 duration;
+					// Song rows: column 1 file, 2 title, 3 artist, 4 album name, 6 duration;
 					// column 5 is not read.
-					Artist = lstSongsAlpha.Items[StartIndex].SubItems[1].Text.ToString();
+					URL = lstSongsAlpha.Items[StartIndex].SubItems[1].Text.ToString();
 					SongTitle = lstSongsAlpha.Items[StartIndex].SubItems[2].Text.ToString();
-					Disc = lstSongsAlpha.Items[StartIndex].SubItems[3].Text.ToString();
+					Artist = lstSongsAlpha.Items[StartIndex].SubItems[3].Text.ToString();
 					AlbumName = lstSongsAlpha.Items[StartIndex].SubItems[4].Text.ToString();
 					Duration = lstSongsAlpha.Items[StartIndex].SubItems[6].Text.ToString();
 
@@ -618,76 +618,76 @@ namespace WMPRef
 					{
 						case 1:
 							lblArtistTitle1.Text = SongTitle;
-							lblArtistArtist1.Text = Disc;
-							// The artist tag also marks the tile as used, so a row with a blank
-							// artist is filled and then hidden.
-							picArtist1.Tag = Artist;
+							lblArtistArtist1.Text = Artist;
+							// The file tag also marks the tile as used, so a row with a blank
+							// file is filled and then hidden.
+							picArtist1.Tag = URL;
 							pnlTitle1.Tag = AlbumName;
 							lblArtistTitle1.Tag = Duration;
-							Gen.RenderAlbumCover(picArtist1, Artist, AlbumName, false, true, true);
+							Gen.RenderAlbumCover(picArtist1, URL, AlbumName, false, true, true);
 							pnlTitle1.Visible = true;
 							break;
 						case 2:
 							lblArtistTitle2.Text = SongTitle;
-							lblArtistArtist2.Text = Disc;
-							picArtist2.Tag = Artist;
+							lblArtistArtist2.Text = Artist;
+							picArtist2.Tag = URL;
 							pnlTitle2.Tag = AlbumName;
 							lblArtistTitle2.Tag = Duration;
-							Gen.RenderAlbumCover(picArtist2, Artist, AlbumName, false, true, true);
+							Gen.RenderAlbumCover(picArtist2, URL, AlbumName, false, true, true);
 							pnlTitle2.Visible = true;
 							break;
 						case 3:
 							lblArtistTitle3.Text = SongTitle;
-							lblArtistArtist3.Text = Disc;
-							picArtist3.Tag = Artist;
+							lblArtistArtist3.Text = Artist;
+							picArtist3.Tag = URL;
 							pnlTitle3.Tag = AlbumName;
 							lblArtistTitle3.Tag = Duration;
-							Gen.RenderAlbumCover(picArtist3, Artist, AlbumName, false, true, true);
+							Gen.RenderAlbumCover(picArtist3, URL, AlbumName, false, true, true);
 							pnlTitle3.Visible = true;
 							break;
 						case 4:
 							lblArtistTitle4.Text = SongTitle;
-							lblArtistArtist4.Text = Disc;
-							picArtist4.Tag = Artist;
+							lblArtistArtist4.Text = Artist;
+							picArtist4.Tag = URL;
 							pnlTitle4.Tag = AlbumName;
 							lblArtistTitle4.Tag = Duration;
-							Gen.RenderAlbumCover(picArtist4, Artist, AlbumName, false, true, true);
+							Gen.RenderAlbumCover(picArtist4, URL, AlbumName, false, true, true);
 							pnlTitle4.Visible = true;
 							break;
 						case 5:
 							lblArtistTitle5.Text = SongTitle;
-							lblArtistArtist5.Text = Disc;
-							picArtist5.Tag = Artist;
+							lblArtistArtist5.Text = Artist;
+							picArtist5.Tag = URL;
 							pnlTitle5.Tag = AlbumName;
 							lblArtistTitle5.Tag = Duration;
-							Gen.RenderAlbumCover(picArtist5, Artist, AlbumName, false, true, true);
+							Gen.RenderAlbumCover(picArtist5, URL, AlbumName, false, true, true);
 							pnlTitle5.Visible = true;
 							break;
 						case 6:
 							lblArtistTitle6.Text = SongTitle;
-							lblArtistArtist6.Text = Disc;
-							picArtist6.Tag = Artist;
+							lblArtistArtist6.Text = Artist;
+							picArtist6.Tag = URL;
 							pnlTitle6.Tag = AlbumName;
 							lblArtistTitle6.Tag = Duration;
-							Gen.RenderAlbumCover(picArtist6, Artist, AlbumName, false, true, true);
+							Gen.RenderAlbumCover(picArtist6, URL, AlbumName, false, true, true);
 							pnlTitle6.Visible = true;
 							break;
 						case 7:
 							lblArtistTitle7.Text = SongTitle;
-							lblArtistArtist7.Text = Disc;
-							picArtist7.Tag = Artist;
+							lblArtistArtist7.Text = Artist;
+							picArtist7.Tag = URL;
 							pnlTitle7.Tag = AlbumName;
 							lblArtistTitle7.Tag = Duration;
-							Gen.RenderAlbumCover(picArtist7, Artist, AlbumName, false, true, true);
+							Gen.RenderAlbumCover(picArtist7, URL, AlbumName, false, true, true);
 							pnlTitle7.Visible = true;
 							break;
 						case 8:
 							lblArtistTitle8.Text = SongTitle;
-							lblArtistArtist8.Text = Disc;
-							picArtist8.Tag = Artist;
+							lblArtistArtist8.Text = Artist;
+							picArtist8.Tag = URL;
 							pnlTitle8.Tag = AlbumName;
 							lblArtistTitle8.Tag = Duration;
-							Gen.RenderAlbumCover(picArtist8, Artist, AlbumName, false, true, true);
+							Gen.RenderAlbumCover(picArtist8, URL, AlbumName, false, true, true);
 							pnlTitle8.Visible = true;
 							break;
 					}

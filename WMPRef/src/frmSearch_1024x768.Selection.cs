@@ -295,75 +295,75 @@ namespace WMPRef
         /// </summary>
         void SelectSongTitle(int CurrIndex)
         {
+            string SelectURL = "";
             string SelectArtist = "";
             string SelectTitle = "";
             string SelectAlbum = "";
-            string tAlbumID = "";
             // Stays "0:00", and the other values stay empty, if CurrIndex is outside 1 to 8.
             string SelectDuration = "0:00";
 
             switch (CurrIndex)
             {
                 case 1:
-                    SelectArtist = picArtist1.Tag.ToString();
-                    SelectAlbum = lblArtistTitle1.Text.ToString();
-                    SelectTitle = lblArtistArtist1.Text.ToString();
-                    tAlbumID = pnlTitle1.Tag.ToString();
+                    SelectURL = picArtist1.Tag.ToString();
+                    SelectTitle = lblArtistTitle1.Text.ToString();
+                    SelectArtist = lblArtistArtist1.Text.ToString();
+                    SelectAlbum = pnlTitle1.Tag.ToString();
                     SelectDuration = lblArtistTitle1.Tag.ToString();
                     break;
                 case 2:
-                    SelectArtist = picArtist2.Tag.ToString();
-                    SelectAlbum = lblArtistTitle2.Text.ToString();
-                    SelectTitle = lblArtistArtist2.Text.ToString();
-                    tAlbumID = pnlTitle2.Tag.ToString();
+                    SelectURL = picArtist2.Tag.ToString();
+                    SelectTitle = lblArtistTitle2.Text.ToString();
+                    SelectArtist = lblArtistArtist2.Text.ToString();
+                    SelectAlbum = pnlTitle2.Tag.ToString();
                     SelectDuration = lblArtistTitle2.Tag.ToString();
                     break;
                 case 3:
-                    SelectArtist = picArtist3.Tag.ToString();
-                    SelectAlbum = lblArtistTitle3.Text.ToString();
-                    SelectTitle = lblArtistArtist3.Text.ToString();
-                    tAlbumID = pnlTitle3.Tag.ToString();
+                    SelectURL = picArtist3.Tag.ToString();
+                    SelectTitle = lblArtistTitle3.Text.ToString();
+                    SelectArtist = lblArtistArtist3.Text.ToString();
+                    SelectAlbum = pnlTitle3.Tag.ToString();
                     SelectDuration = lblArtistTitle3.Tag.ToString();
                     break;
                 case 4:
-                    SelectArtist = picArtist4.Tag.ToString();
-                    SelectAlbum = lblArtistTitle4.Text.ToString();
-                    SelectTitle = lblArtistArtist4.Text.ToString();
-                    tAlbumID = pnlTitle4.Tag.ToString();
+                    SelectURL = picArtist4.Tag.ToString();
+                    SelectTitle = lblArtistTitle4.Text.ToString();
+                    SelectArtist = lblArtistArtist4.Text.ToString();
+                    SelectAlbum = pnlTitle4.Tag.ToString();
                     SelectDuration = lblArtistTitle4.Tag.ToString();
                     break;
                 case 5:
-                    SelectArtist = picArtist5.Tag.ToString();
-                    SelectAlbum = lblArtistTitle5.Text.ToString();
-                    SelectTitle = lblArtistArtist5.Text.ToString();
-                    tAlbumID = pnlTitle5.Tag.ToString();
+                    SelectURL = picArtist5.Tag.ToString();
+                    SelectTitle = lblArtistTitle5.Text.ToString();
+                    SelectArtist = lblArtistArtist5.Text.ToString();
+                    SelectAlbum = pnlTitle5.Tag.ToString();
                     SelectDuration = lblArtistTitle5.Tag.ToString();
                     break;
                 case 6:
-                    SelectArtist = picArtist6.Tag.ToString();
-                    SelectAlbum = lblArtistTitle6.Text.ToString();
-                    SelectTitle = lblArtistArtist6.Text.ToString();
-                    tAlbumID = pnlTitle6.Tag.ToString();
+                    SelectURL = picArtist6.Tag.ToString();
+                    SelectTitle = lblArtistTitle6.Text.ToString();
+                    SelectArtist = lblArtistArtist6.Text.ToString();
+                    SelectAlbum = pnlTitle6.Tag.ToString();
                     SelectDuration = lblArtistTitle6.Tag.ToString();
                     break;
                 case 7:
-                    SelectArtist = picArtist7.Tag.ToString();
-                    SelectAlbum = lblArtistTitle7.Text.ToString();
-                    SelectTitle = lblArtistArtist7.Text.ToString();
-                    tAlbumID = pnlTitle7.Tag.ToString();
+                    SelectURL = picArtist7.Tag.ToString();
+                    SelectTitle = lblArtistTitle7.Text.ToString();
+                    SelectArtist = lblArtistArtist7.Text.ToString();
+                    SelectAlbum = pnlTitle7.Tag.ToString();
                     SelectDuration = lblArtistTitle7.Tag.ToString();
                     break;
                 case 8:
-                    SelectArtist = picArtist8.Tag.ToString();
-                    SelectAlbum = lblArtistTitle8.Text.ToString();
-                    SelectTitle = lblArtistArtist8.Text.ToString();
-                    tAlbumID = pnlTitle8.Tag.ToString();
+                    SelectURL = picArtist8.Tag.ToString();
+                    SelectTitle = lblArtistTitle8.Text.ToString();
+                    SelectArtist = lblArtistArtist8.Text.ToString();
+                    SelectAlbum = pnlTitle8.Tag.ToString();
                     SelectDuration = lblArtistTitle8.Tag.ToString();
                     break;
             }
             // The confirm screen is filled before it is maximized and made visible, so it never
             // appears with the previous song's details.
-            cFormRef.FRMConfirm_1024x768.SetUpConfirmScreen(SelectArtist, tAlbumID, SelectTitle, SelectAlbum, SelectDuration);
+            cFormRef.FRMConfirm_1024x768.SetUpConfirmScreen(SelectURL, SelectAlbum, SelectArtist, SelectTitle, SelectDuration);
             // Set before the switch of screens, in the same way as the other selection paths on
             // this form.
             cGlobals.LastScreen = "frmSearch";
@@ -440,64 +440,64 @@ namespace WMPRef
         void SelectCD(int CurrIndex)
         {
             string SelectArtist="";
+            string SelectBand="";
             string SelectAlbum="";
-            string tAlbumID="";
             // Stays null if CurrIndex is outside 1 to 8.
             Image tcdImage=null;
             switch (CurrIndex)
             {
                 case 1:
                     SelectArtist = lblArtistArtist1.Text.ToString();
-                    SelectAlbum = lblArtistArtist1.Tag.ToString();
-                    tAlbumID = pnlTitle1.Tag.ToString();
+                    SelectBand = lblArtistArtist1.Tag.ToString();
+                    SelectAlbum = pnlTitle1.Tag.ToString();
                     tcdImage = picArtist1.Image;
                     break;
                 case 2:
                     SelectArtist = lblArtistArtist2.Text.ToString();
-                    SelectAlbum = lblArtistArtist2.Tag.ToString();
-                    tAlbumID = pnlTitle2.Tag.ToString();
+                    SelectBand = lblArtistArtist2.Tag.ToString();
+                    SelectAlbum = pnlTitle2.Tag.ToString();
                     tcdImage = picArtist2.Image;
                     break;
                 case 3:
                     SelectArtist = lblArtistArtist3.Text.ToString();
-                    SelectAlbum = lblArtistArtist3.Tag.ToString();
-                    tAlbumID = pnlTitle3.Tag.ToString();
+                    SelectBand = lblArtistArtist3.Tag.ToString();
+                    SelectAlbum = pnlTitle3.Tag.ToString();
                     tcdImage = picArtist3.Image;
                     break;
                 case 4:
                     SelectArtist = lblArtistArtist4.Text.ToString();
-                    SelectAlbum = lblArtistArtist4.Tag.ToString();
-                    tAlbumID = pnlTitle4.Tag.ToString();
+                    SelectBand = lblArtistArtist4.Tag.ToString();
+                    SelectAlbum = pnlTitle4.Tag.ToString();
                     tcdImage = picArtist4.Image;
                     break;
                 case 5:
                     SelectArtist = lblArtistArtist5.Text.ToString();
-                    SelectAlbum = lblArtistArtist5.Tag.ToString();
-                    tAlbumID = pnlTitle5.Tag.ToString();
+                    SelectBand = lblArtistArtist5.Tag.ToString();
+                    SelectAlbum = pnlTitle5.Tag.ToString();
                     tcdImage = picArtist5.Image;
                     break;
                 case 6:
                     SelectArtist = lblArtistArtist6.Text.ToString();
-                    SelectAlbum = lblArtistArtist6.Tag.ToString();
-                    tAlbumID = pnlTitle6.Tag.ToString();
+                    SelectBand = lblArtistArtist6.Tag.ToString();
+                    SelectAlbum = pnlTitle6.Tag.ToString();
                     tcdImage = picArtist6.Image;
                     break;
                 case 7:
                     SelectArtist = lblArtistArtist7.Text.ToString();
-                    SelectAlbum = lblArtistArtist7.Tag.ToString();
-                    tAlbumID = pnlTitle7.Tag.ToString();
+                    SelectBand = lblArtistArtist7.Tag.ToString();
+                    SelectAlbum = pnlTitle7.Tag.ToString();
                     tcdImage = picArtist7.Image;
                     break;
                 case 8:
                     SelectArtist = lblArtistArtist8.Text.ToString();
-                    SelectAlbum = lblArtistArtist8.Tag.ToString();
-                    tAlbumID = pnlTitle8.Tag.ToString();
+                    SelectBand = lblArtistArtist8.Tag.ToString();
+                    SelectAlbum = pnlTitle8.Tag.ToString();
                     tcdImage = picArtist8.Image;
                     break;
             }
             // Set before the songs form is loaded, as in the other selection paths.
             cGlobals.LastScreen = "frmSearch";
-            cFormRef.FRMSongs_1024x768.GetArtistAlbumSongs(SelectArtist, tAlbumID, SelectAlbum, tcdImage);
+            cFormRef.FRMSongs_1024x768.GetArtistAlbumSongs(SelectArtist, SelectAlbum, SelectBand, tcdImage);
             // Other albums are loaded after the chosen album's songs.
             cFormRef.FRMSongs_1024x768.GetArtistOtherAlbums(SelectArtist, true);
             Visible = false;
@@ -823,10 +823,10 @@ namespace WMPRef
             int nstartnum = 0;
             int nendnum = 0;
             string SelectArtist="";
+            string SelectPosition = "";
             string SelectTitle = "";
-            string SelectArtistTitle = "";
-            string SelectAlbumPath = "";
-            string tAlbumID = "";
+            string SelectURL = "";
+            string SelectAlbum = "";
             string SelectDuration = "0:00";
 
             // Only the picture Tags are cleared before filling. The pnlTitle and lblArtistTitle
@@ -851,93 +851,93 @@ namespace WMPRef
 
                 try
                 {
-                    // Column layout read here: 0 title, 1 album path, 2 text for the top label, 3
-                    // text for the lower label, 4 album ID, 6 duration. Column 5 is not read. A
+                    // Column layout read here: 0 position on the page, 1 file, 2 title (top
+                    // label), 3 artist (lower label), 4 album, 6 duration. Column 5 is not read. A
                     // row with fewer than seven columns throws after some locals are set, so that
                     // tile is skipped.
-                    SelectTitle = lstSongsAlpha.Items[nstart].Text;
-                    SelectAlbumPath = lstSongsAlpha.Items[nstart].SubItems[1].Text.ToString();
-                    SelectArtistTitle = lstSongsAlpha.Items[nstart].SubItems[2].Text.ToString();
+                    SelectPosition = lstSongsAlpha.Items[nstart].Text;
+                    SelectURL = lstSongsAlpha.Items[nstart].SubItems[1].Text.ToString();
+                    SelectTitle = lstSongsAlpha.Items[nstart].SubItems[2].Text.ToString();
                     SelectArtist = lstSongsAlpha.Items[nstart].SubItems[3].Text.ToString();
-                    tAlbumID = lstSongsAlpha.Items[nstart].SubItems[4].Text.ToString();
+                    SelectAlbum = lstSongsAlpha.Items[nstart].SubItems[4].Text.ToString();
                     SelectDuration = lstSongsAlpha.Items[nstart].SubItems[6].Text.ToString();
                     switch (ncnt)
                     {
                         case 1:
-                            lblArtistTitle1.Text = SelectArtistTitle;
+                            lblArtistTitle1.Text = SelectTitle;
                             lblArtistArtist1.Text = SelectArtist;
                             // The picture Tag, panel Tag and top-label Tag carry the values that
                             // SelectSongTitle and SelectCD read back. Changing what is stored here
                             // changes what those screens receive.
-                            picArtist1.Tag = SelectAlbumPath;
-                            pnlTitle1.Tag = tAlbumID;
+                            picArtist1.Tag = SelectURL;
+                            pnlTitle1.Tag = SelectAlbum;
                             lblArtistTitle1.Tag = SelectDuration;
-                            tGen.RenderAlbumCover(picArtist1, SelectAlbumPath, tAlbumID,false,true,true);
+                            tGen.RenderAlbumCover(picArtist1, SelectURL, SelectAlbum,false,true,true);
                             // A tile is shown only once it is filled. Slots that throw are left to
                             // HideExtraTitleButtons.
                             pnlTitle1.Visible = true;
                             break;
                         case 2:
-                            lblArtistTitle2.Text = SelectArtistTitle;
+                            lblArtistTitle2.Text = SelectTitle;
                             lblArtistArtist2.Text = SelectArtist;
-                            picArtist2.Tag = SelectAlbumPath;
-                            pnlTitle2.Tag = tAlbumID;
+                            picArtist2.Tag = SelectURL;
+                            pnlTitle2.Tag = SelectAlbum;
                             lblArtistTitle2.Tag = SelectDuration;
-                            tGen.RenderAlbumCover(picArtist2, SelectAlbumPath, tAlbumID,false,true,true);
+                            tGen.RenderAlbumCover(picArtist2, SelectURL, SelectAlbum,false,true,true);
                             pnlTitle2.Visible = true;
                             break;
                         case 3:
-                            lblArtistTitle3.Text = SelectArtistTitle;
+                            lblArtistTitle3.Text = SelectTitle;
                             lblArtistArtist3.Text = SelectArtist;
-                            picArtist3.Tag = SelectAlbumPath;
-                            pnlTitle3.Tag = tAlbumID;
+                            picArtist3.Tag = SelectURL;
+                            pnlTitle3.Tag = SelectAlbum;
                             lblArtistTitle3.Tag = SelectDuration;
-                            tGen.RenderAlbumCover(picArtist3, SelectAlbumPath, tAlbumID,false,true,true);
+                            tGen.RenderAlbumCover(picArtist3, SelectURL, SelectAlbum,false,true,true);
                             pnlTitle3.Visible = true;
                             break;
                         case 4:
-                            lblArtistTitle4.Text = SelectArtistTitle;
+                            lblArtistTitle4.Text = SelectTitle;
                             lblArtistArtist4.Text = SelectArtist;
-                            picArtist4.Tag = SelectAlbumPath;
-                            pnlTitle4.Tag = tAlbumID;
+                            picArtist4.Tag = SelectURL;
+                            pnlTitle4.Tag = SelectAlbum;
                             lblArtistTitle4.Tag = SelectDuration;
-                            tGen.RenderAlbumCover(picArtist4, SelectAlbumPath, tAlbumID,false,true,true);
+                            tGen.RenderAlbumCover(picArtist4, SelectURL, SelectAlbum,false,true,true);
                             pnlTitle4.Visible = true;
                             break;
                         case 5:
-                            lblArtistTitle5.Text = SelectArtistTitle;
+                            lblArtistTitle5.Text = SelectTitle;
                             lblArtistArtist5.Text = SelectArtist;
-                            picArtist5.Tag = SelectAlbumPath;
-                            pnlTitle5.Tag = tAlbumID;
+                            picArtist5.Tag = SelectURL;
+                            pnlTitle5.Tag = SelectAlbum;
                             lblArtistTitle5.Tag = SelectDuration;
-                            tGen.RenderAlbumCover(picArtist5, SelectAlbumPath, tAlbumID,false,true,true);
+                            tGen.RenderAlbumCover(picArtist5, SelectURL, SelectAlbum,false,true,true);
                             pnlTitle5.Visible = true;
                             break;
                         case 6:
-                            lblArtistTitle6.Text = SelectArtistTitle;
+                            lblArtistTitle6.Text = SelectTitle;
                             lblArtistArtist6.Text = SelectArtist;
-                            picArtist6.Tag = SelectAlbumPath;
-                            pnlTitle6.Tag = tAlbumID;
+                            picArtist6.Tag = SelectURL;
+                            pnlTitle6.Tag = SelectAlbum;
                             lblArtistTitle6.Tag = SelectDuration;
-                            tGen.RenderAlbumCover(picArtist6, SelectAlbumPath, tAlbumID,false,true,true);
+                            tGen.RenderAlbumCover(picArtist6, SelectURL, SelectAlbum,false,true,true);
                             pnlTitle6.Visible = true;
                             break;
                         case 7:
-                            lblArtistTitle7.Text = SelectArtistTitle;
+                            lblArtistTitle7.Text = SelectTitle;
                             lblArtistArtist7.Text = SelectArtist;
-                            picArtist7.Tag = SelectAlbumPath;
-                            pnlTitle7.Tag = tAlbumID;
+                            picArtist7.Tag = SelectURL;
+                            pnlTitle7.Tag = SelectAlbum;
                             lblArtistTitle7.Tag = SelectDuration;
-                            tGen.RenderAlbumCover(picArtist7, SelectAlbumPath, tAlbumID,false,true,true);
+                            tGen.RenderAlbumCover(picArtist7, SelectURL, SelectAlbum,false,true,true);
                             pnlTitle7.Visible = true;
                             break;
                         case 8:
-                            lblArtistTitle8.Text = SelectArtistTitle;
+                            lblArtistTitle8.Text = SelectTitle;
                             lblArtistArtist8.Text = SelectArtist;
-                            picArtist8.Tag = SelectAlbumPath;
-                            pnlTitle8.Tag = tAlbumID;
+                            picArtist8.Tag = SelectURL;
+                            pnlTitle8.Tag = SelectAlbum;
                             lblArtistTitle8.Tag = SelectDuration;
-                            tGen.RenderAlbumCover(picArtist8, SelectAlbumPath, tAlbumID,false,true,true);
+                            tGen.RenderAlbumCover(picArtist8, SelectURL, SelectAlbum,false,true,true);
                             pnlTitle8.Visible = true;
                             break;
                     }
