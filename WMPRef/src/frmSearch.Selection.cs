@@ -605,7 +605,6 @@ namespace WMPRef
 				// its picArtist tag stays empty so HideExtraTitleButtons hides it.
 				try
 				{
-                    bool b1 = lstSongsAlpha.Items[StartIndex].Text.ToString() == "";
 					// Song rows: column 1 file, 2 title, 3 artist, 4 album name, 6 duration;
 					// column 5 is not read.
 					URL = lstSongsAlpha.Items[StartIndex].SubItems[1].Text.ToString();
@@ -733,9 +732,6 @@ namespace WMPRef
 
 				try
 				{
-                    bool b1 = lstSongsAlpha.Items[StartIndex].Text.ToString() == "";
-					lstSongsAlpha.Items[StartIndex].SubItems[1].Text.ToString();
-					lstSongsAlpha.Items[StartIndex].SubItems[2].Text.ToString();
 					// Artist rows: column 3 artist name, column 4 song count.
 					Artist = lstSongsAlpha.Items[StartIndex].SubItems[3].Text.ToString();
 					SongCount = lstSongsAlpha.Items[StartIndex].SubItems[4].Text.ToString();
@@ -841,11 +837,9 @@ namespace WMPRef
 
 				try
 				{
-                    bool b1 = lstSongsAlpha.Items[StartIndex].Text.ToString() == "";
 					// Album rows: column 1 cover key, 3 artist, 4 album name. The cover key takes
 					// the place of the artist in RenderAlbumCover and in the tag.
 					AlbumCover = lstSongsAlpha.Items[StartIndex].SubItems[1].Text.ToString();
-					lstSongsAlpha.Items[StartIndex].SubItems[2].Text.ToString();
 					Artist = lstSongsAlpha.Items[StartIndex].SubItems[3].Text.ToString();
 					AlbumName = lstSongsAlpha.Items[StartIndex].SubItems[4].Text.ToString();
 					switch (i)
