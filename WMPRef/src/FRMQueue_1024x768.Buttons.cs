@@ -27,16 +27,16 @@ namespace WMPRef
 		{
 			int n = 0;
 			n = int.Parse(this.pnlCurrIndex.Text);
-			string text = "";
-			string text2 = "";
-			string text3 = "";
-			string text4 = "";
+			string strFileName = "";
+			string strArtist = "";
+			string strAlbum = "";
+			string strTitle = "";
 			try
 			{
-				text = this.lvQueue.Items[n].Text;
-				text2 = this.lvQueue.Items[n].SubItems[1].Text;
-				text4 = this.lvQueue.Items[n].SubItems[2].Text;
-				text3 = this.lvQueue.Items[n].SubItems[3].Text;
+				strFileName = this.lvQueue.Items[n].Text;
+				strArtist = this.lvQueue.Items[n].SubItems[1].Text;
+				strTitle = this.lvQueue.Items[n].SubItems[2].Text;
+				strAlbum = this.lvQueue.Items[n].SubItems[3].Text;
 				this.lvQueue.Items[n].SubItems[4].Text.ToString();
 			}
 			catch (Exception)
@@ -47,12 +47,11 @@ namespace WMPRef
 			// with the one above it. The index passed is computed from n, which was read before
 			// the removal.
 			this.lvQueue.Items[n].Remove();
-			this.AddSongToQueue(text, text2, text4, text3, n - 1, false);
+			this.AddSongToQueue(strFileName, strArtist, strTitle, strAlbum, n - 1, false);
 			this.pnlCurrIndex.Text = (n - 1).ToString();
 			// The highlighted panel moves up with the song so the selection stays on it.
 			this.lblPanelClicked.Text = (int.Parse(this.lblPanelClicked.Text) - 1).ToString();
-			string text5 = this.lblPanelClicked.Text;
-			switch (text5)
+			switch (this.lblPanelClicked.Text)
 			{
 				case "1":
 					this.SelectPanel(this.pnlQueue1, int.Parse(this.pnlCurrIndex.Text));
@@ -97,16 +96,16 @@ namespace WMPRef
 		{
 			int n = 0;
 			n = int.Parse(this.pnlCurrIndex.Text);
-			string text = "";
-			string text2 = "";
-			string text3 = "";
-			string text4 = "";
+			string strFileName = "";
+			string strArtist = "";
+			string strAlbum = "";
+			string strTitle = "";
 			try
 			{
-				text = this.lvQueue.Items[n].Text;
-				text2 = this.lvQueue.Items[n].SubItems[1].Text;
-				text4 = this.lvQueue.Items[n].SubItems[2].Text;
-				text3 = this.lvQueue.Items[n].SubItems[3].Text;
+				strFileName = this.lvQueue.Items[n].Text;
+				strArtist = this.lvQueue.Items[n].SubItems[1].Text;
+				strTitle = this.lvQueue.Items[n].SubItems[2].Text;
+				strAlbum = this.lvQueue.Items[n].SubItems[3].Text;
 				this.lvQueue.Items[n].SubItems[4].Text.ToString();
 			}
 			catch (Exception)
@@ -114,11 +113,10 @@ namespace WMPRef
 				new frmError();
 			}
 			this.lvQueue.Items[n].Remove();
-			this.AddSongToQueue(text, text2, text4, text3, n + 1, false);
+			this.AddSongToQueue(strFileName, strArtist, strTitle, strAlbum, n + 1, false);
 			this.pnlCurrIndex.Text = (n + 1).ToString();
 			this.lblPanelClicked.Text = (int.Parse(this.lblPanelClicked.Text) + 1).ToString();
-			string text5 = this.lblPanelClicked.Text;
-			switch (text5)
+			switch (this.lblPanelClicked.Text)
 			{
 				case "1":
 					this.SelectPanel(this.pnlQueue1, int.Parse(this.pnlCurrIndex.Text));
@@ -429,10 +427,9 @@ namespace WMPRef
 
 		private void picNowPlaying_Paint(object sender, PaintEventArgs e)
 		{
-			Graphics graphics = e.Graphics;
 			// The width is passed as both width and height, so the cover is drawn square from the
 			// top-left corner of the picture box.
-			this.Gen.RenderCoverAndReflection(graphics, this.picNowPlaying, 0, 0, this.picNowPlaying.Width, this.picNowPlaying.Width, cFormRef.FRMNowPlaying_1024x768.lblAlbum.Text);
+			this.Gen.RenderCoverAndReflection(e.Graphics, this.picNowPlaying, 0, 0, this.picNowPlaying.Width, this.picNowPlaying.Width, cFormRef.FRMNowPlaying_1024x768.lblAlbum.Text);
 		}
 
 		private void frmQueue_Activated(object sender, EventArgs e)
@@ -456,28 +453,27 @@ namespace WMPRef
 			{
 				return;
 			}
-			DataRow dataRow = randomSong.Tables[0].Rows[0];
-			string strFileName = dataRow["FileName"].ToString();
-			string strArtist = dataRow["Artist"].ToString();
-			string strTitle = dataRow["Title"].ToString();
-			string text = dataRow["Album"].ToString();
-			dataRow["Duration"].ToString();
+			DataRow drSong = randomSong.Tables[0].Rows[0];
+			string strFileName = drSong["FileName"].ToString();
+			string strArtist = drSong["Artist"].ToString();
+			string strTitle = drSong["Title"].ToString();
+			string strAlbum = drSong["Album"].ToString();
+			drSong["Duration"].ToString();
 			// This uses the AddSongToQueue overload without a position.
-			this.AddSongToQueue(strFileName, strArtist, strTitle, text, true);
+			this.AddSongToQueue(strFileName, strArtist, strTitle, strAlbum, true);
 		}
 
 		public void UpdateQueueStatusLabels()
 		{
 			// Subtract the now-playing row. A result of 0 or less is shown as zero songs.
-			int num = this.lvQueue.Items.Count - 1;
-			string text = "";
-			if (num == 1)
+			int nWaiting = this.lvQueue.Items.Count - 1;
+			string strQueueCount = "";
+			if (nWaiting == 1)
 			{
-				text = "1 Song Remaining In Queue";
+				strQueueCount = "1 Song Remaining In Queue";
 				// A missing ClearButton registry value counts as true, so Clear shows by default
 				// whenever at least one song is waiting.
-				bool flag = bool.Parse(this.Gen.NullToTrue(this.Reg.ReadRegistrySubKey("Queue", "ClearButton")).ToString());
-				if (flag)
+				if (this.Gen.NullToTrue(this.Reg.ReadRegistrySubKey("Queue", "ClearButton")))
 				{
 					this.lblClear.Visible = true;
 				}
@@ -486,16 +482,15 @@ namespace WMPRef
 					this.lblClear.Visible = false;
 				}
 			}
-			else if (num < 1)
+			else if (nWaiting < 1)
 			{
-				text = "0 Songs Remaining In Queue";
+				strQueueCount = "0 Songs Remaining In Queue";
 				this.lblClear.Visible = false;
 			}
 			else
 			{
-				text = num.ToString() + " Songs Remaining In Queue";
-				bool flag2 = bool.Parse(this.Gen.NullToTrue(this.Reg.ReadRegistrySubKey("Queue", "ClearButton")).ToString());
-				if (flag2)
+				strQueueCount = nWaiting.ToString() + " Songs Remaining In Queue";
+				if (this.Gen.NullToTrue(this.Reg.ReadRegistrySubKey("Queue", "ClearButton")))
 				{
 					this.lblClear.Visible = true;
 				}
@@ -506,15 +501,15 @@ namespace WMPRef
 			}
 			// Every screen has its own count label, so each one is updated here to keep them
 			// matching, wherever the user navigates next.
-			cFormRef.FRMAlbums6_1024x768.lblQueueCount.Text = text;
-			cFormRef.FRMArtists_1024x768.lblQueueCount.Text = text;
-			cFormRef.FRMArtistSongs_1024x768.lblQueueCount.Text = text;
-			cFormRef.FRMConfirm_1024x768.lblQueueCount.Text = text;
-			cFormRef.FRMMain_1024x768.lblQueueCount.Text = text;
-			cFormRef.FRMNowPlaying_1024x768.lblQueueCount.Text = text;
-			cFormRef.FRMQueue_1024x768.lblQueueCount.Text = text;
-			cFormRef.FRMSongs_1024x768.lblQueueCount.Text = text;
-			cFormRef.FRMTop10_1024x768.lblQueueCount.Text = text;
+			cFormRef.FRMAlbums6_1024x768.lblQueueCount.Text = strQueueCount;
+			cFormRef.FRMArtists_1024x768.lblQueueCount.Text = strQueueCount;
+			cFormRef.FRMArtistSongs_1024x768.lblQueueCount.Text = strQueueCount;
+			cFormRef.FRMConfirm_1024x768.lblQueueCount.Text = strQueueCount;
+			cFormRef.FRMMain_1024x768.lblQueueCount.Text = strQueueCount;
+			cFormRef.FRMNowPlaying_1024x768.lblQueueCount.Text = strQueueCount;
+			cFormRef.FRMQueue_1024x768.lblQueueCount.Text = strQueueCount;
+			cFormRef.FRMSongs_1024x768.lblQueueCount.Text = strQueueCount;
+			cFormRef.FRMTop10_1024x768.lblQueueCount.Text = strQueueCount;
 			cFormRef.FRMAlbums6_1024x768.lblQueueCount.Visible = cFormRef.FRMAlbums6_1024x768.bShowQueueCount;
 			cFormRef.FRMArtists_1024x768.lblQueueCount.Visible = cFormRef.FRMArtists_1024x768.bShowQueueCount;
 			cFormRef.FRMArtistSongs_1024x768.lblQueueCount.Visible = cFormRef.FRMArtistSongs_1024x768.bShowQueueCount;
@@ -527,7 +522,7 @@ namespace WMPRef
 			// At 800x600 (ResMode 1) the confirmation screen is frmConfirm.
 			if (cGlobals.ResMode == 1)
 			{
-				cFormRef.FRMConfirm.lblQueueCount.Text = text;
+				cFormRef.FRMConfirm.lblQueueCount.Text = strQueueCount;
 				cFormRef.FRMConfirm.lblQueueCount.Visible = cFormRef.FRMConfirm.bShowQueueCount;
 			}
 			// The volume label on the main screen shows "MUTED" instead of a number while the
@@ -600,29 +595,29 @@ namespace WMPRef
 				// The lower bound of 1 keeps the now-playing row out of the draw. Next's upper
 				// bound is exclusive, so any waiting row can be picked.
 				int index = random.Next(1, this.lvQueue.Items.Count);
-				ListViewItem listViewItem = this.lvQueue.Items[index];
-				string text = listViewItem.Text;
-				string text2 = listViewItem.SubItems[1].Text;
-				string text3 = listViewItem.SubItems[2].Text;
-				string text4 = listViewItem.SubItems[3].Text;
-				string text5 = listViewItem.SubItems[4].Text;
-				string text6 = listViewItem.SubItems[5].Text;
+				ListViewItem lviDrawn = this.lvQueue.Items[index];
+				string strFileName = lviDrawn.Text;
+				string strArtist = lviDrawn.SubItems[1].Text;
+				string strTitle = lviDrawn.SubItems[2].Text;
+				string strAlbum = lviDrawn.SubItems[3].Text;
+				string strDuration = lviDrawn.SubItems[4].Text;
+				string strSeconds = lviDrawn.SubItems[5].Text;
 				// This test is always true here, because index is never below 1.
 				if (index != 0)
 				{
-					ListViewItem listViewItem2 = new ListViewItem(text);
-					this.lvQueueShuffle.Items.Add(listViewItem2);
-					ListViewItem.ListViewSubItem value = new ListViewItem.ListViewSubItem(listViewItem2, text2);
-					ListViewItem.ListViewSubItem value2 = new ListViewItem.ListViewSubItem(listViewItem2, text3);
-					ListViewItem.ListViewSubItem value3 = new ListViewItem.ListViewSubItem(listViewItem2, text4);
+					ListViewItem lviCopy = new ListViewItem(strFileName);
+					this.lvQueueShuffle.Items.Add(lviCopy);
+					ListViewItem.ListViewSubItem subArtist = new ListViewItem.ListViewSubItem(lviCopy, strArtist);
+					ListViewItem.ListViewSubItem subTitle = new ListViewItem.ListViewSubItem(lviCopy, strTitle);
+					ListViewItem.ListViewSubItem subAlbum = new ListViewItem.ListViewSubItem(lviCopy, strAlbum);
 					// Parentheses are stripped from column 4 as the row is copied.
-					ListViewItem.ListViewSubItem value4 = new ListViewItem.ListViewSubItem(listViewItem2, text5.Replace("(", "").Replace(")", ""));
-					ListViewItem.ListViewSubItem value5 = new ListViewItem.ListViewSubItem(listViewItem2, text6.ToString());
-					listViewItem2.SubItems.Add(value);
-					listViewItem2.SubItems.Add(value2);
-					listViewItem2.SubItems.Add(value3);
-					listViewItem2.SubItems.Add(value4);
-					listViewItem2.SubItems.Add(value5);
+					ListViewItem.ListViewSubItem subDuration = new ListViewItem.ListViewSubItem(lviCopy, strDuration.Replace("(", "").Replace(")", ""));
+					ListViewItem.ListViewSubItem subSeconds = new ListViewItem.ListViewSubItem(lviCopy, strSeconds);
+					lviCopy.SubItems.Add(subArtist);
+					lviCopy.SubItems.Add(subTitle);
+					lviCopy.SubItems.Add(subAlbum);
+					lviCopy.SubItems.Add(subDuration);
+					lviCopy.SubItems.Add(subSeconds);
 					// The loop stops at Count 1, leaving only the now-playing row. For example, 5
 					// rows means 4 draws, and the waiting songs land in lvQueueShuffle in random
 					// order.
@@ -632,26 +627,26 @@ namespace WMPRef
 			while (this.lvQueue.Items.Count > 1);
 			// The rows are appended back after row 0 in their drawn order, so the now-playing row
 			// keeps index 0.
-			foreach (ListViewItem listViewItem3 in this.lvQueueShuffle.Items)
+			foreach (ListViewItem lviShuffled in this.lvQueueShuffle.Items)
 			{
-				string text = listViewItem3.Text;
-				string text2 = listViewItem3.SubItems[1].Text;
-				string text3 = listViewItem3.SubItems[2].Text;
-				string text4 = listViewItem3.SubItems[3].Text;
-				string text5 = listViewItem3.SubItems[4].Text;
-				string text6 = listViewItem3.SubItems[5].Text;
-				ListViewItem listViewItem4 = new ListViewItem(text);
-				this.lvQueue.Items.Add(listViewItem4);
-				ListViewItem.ListViewSubItem value6 = new ListViewItem.ListViewSubItem(listViewItem4, text2);
-				ListViewItem.ListViewSubItem value7 = new ListViewItem.ListViewSubItem(listViewItem4, text3);
-				ListViewItem.ListViewSubItem value8 = new ListViewItem.ListViewSubItem(listViewItem4, text4);
-				ListViewItem.ListViewSubItem value9 = new ListViewItem.ListViewSubItem(listViewItem4, text5.Replace("(", "").Replace(")", ""));
-				ListViewItem.ListViewSubItem value10 = new ListViewItem.ListViewSubItem(listViewItem4, text6.ToString());
-				listViewItem4.SubItems.Add(value6);
-				listViewItem4.SubItems.Add(value7);
-				listViewItem4.SubItems.Add(value8);
-				listViewItem4.SubItems.Add(value9);
-				listViewItem4.SubItems.Add(value10);
+				string strFileName = lviShuffled.Text;
+				string strArtist = lviShuffled.SubItems[1].Text;
+				string strTitle = lviShuffled.SubItems[2].Text;
+				string strAlbum = lviShuffled.SubItems[3].Text;
+				string strDuration = lviShuffled.SubItems[4].Text;
+				string strSeconds = lviShuffled.SubItems[5].Text;
+				ListViewItem lviCopy = new ListViewItem(strFileName);
+				this.lvQueue.Items.Add(lviCopy);
+				ListViewItem.ListViewSubItem subArtist = new ListViewItem.ListViewSubItem(lviCopy, strArtist);
+				ListViewItem.ListViewSubItem subTitle = new ListViewItem.ListViewSubItem(lviCopy, strTitle);
+				ListViewItem.ListViewSubItem subAlbum = new ListViewItem.ListViewSubItem(lviCopy, strAlbum);
+				ListViewItem.ListViewSubItem subDuration = new ListViewItem.ListViewSubItem(lviCopy, strDuration.Replace("(", "").Replace(")", ""));
+				ListViewItem.ListViewSubItem subSeconds = new ListViewItem.ListViewSubItem(lviCopy, strSeconds);
+				lviCopy.SubItems.Add(subArtist);
+				lviCopy.SubItems.Add(subTitle);
+				lviCopy.SubItems.Add(subAlbum);
+				lviCopy.SubItems.Add(subDuration);
+				lviCopy.SubItems.Add(subSeconds);
 			}
 			// The staging list must be emptied, or the next shuffle would append these rows a
 			// second time.
