@@ -41,133 +41,130 @@ namespace WMPRef
 			{
 				try
 				{
-					int num = 1;
-					int num2 = nArtistPanels;
-					for (int i = num; i <= num2; i++)
+					for (int i = 1; i <= nArtistPanels; i++)
 					{
-						string text = this.lstArtists.Items[Index + i - 2].Text;
-						string text2 = this.lstArtists.Items[Index + i - 2].SubItems[1].Text.ToString();
+						string sArtist = this.lstArtists.Items[Index + i - 2].SubItems[1].Text.ToString();
 						try
 						{
 							switch (i)
 							{
 							case 1:
-								lblArtist1.Text = cGenericRoutines.CleanText(text2);
+								lblArtist1.Text = cGenericRoutines.CleanText(sArtist);
 								lblArtist1.Refresh();
 								pnlArtist1.Visible = true;
 								if (Display)
 								{
-									GetArtistAlbums2(text2, i);
+									GetArtistAlbums2(sArtist, i);
 									pnlArtist1.Refresh();
 								}
 								break;
 							case 2:
-								lblArtist2.Text = cGenericRoutines.CleanText(text2);
+								lblArtist2.Text = cGenericRoutines.CleanText(sArtist);
 								lblArtist2.Refresh();
 								pnlArtist2.Visible = true;
 								if (Display)
 								{
-									GetArtistAlbums2(text2, i);
+									GetArtistAlbums2(sArtist, i);
 									pnlArtist2.Refresh();
 								}
 								break;
 							case 3:
-								lblArtist3.Text = cGenericRoutines.CleanText(text2);
+								lblArtist3.Text = cGenericRoutines.CleanText(sArtist);
 								lblArtist3.Refresh();
 								pnlArtist3.Visible = true;
 								if (Display)
 								{
-									GetArtistAlbums2(text2, i);
+									GetArtistAlbums2(sArtist, i);
 									pnlArtist3.Refresh();
 								}
 								break;
 							case 4:
-								lblArtist4.Text = cGenericRoutines.CleanText(text2);
+								lblArtist4.Text = cGenericRoutines.CleanText(sArtist);
 								lblArtist4.Refresh();
 								pnlArtist4.Visible = true;
 								if (Display)
 								{
-									GetArtistAlbums2(text2, i);
+									GetArtistAlbums2(sArtist, i);
 									pnlArtist4.Refresh();
 								}
 								break;
 							case 5:
-								lblArtist5.Text = cGenericRoutines.CleanText(text2);
+								lblArtist5.Text = cGenericRoutines.CleanText(sArtist);
 								lblArtist5.Refresh();
 								pnlArtist5.Visible = true;
 								if (Display)
 								{
-									GetArtistAlbums2(text2, i);
+									GetArtistAlbums2(sArtist, i);
 									pnlArtist5.Refresh();
 								}
 								break;
 							case 6:
-								lblArtist6.Text = cGenericRoutines.CleanText(text2);
+								lblArtist6.Text = cGenericRoutines.CleanText(sArtist);
 								lblArtist6.Refresh();
 								pnlArtist6.Visible = true;
 								if (Display)
 								{
-									GetArtistAlbums2(text2, i);
+									GetArtistAlbums2(sArtist, i);
 									pnlArtist6.Refresh();
 								}
 								break;
 							case 7:
-								lblArtist7.Text = cGenericRoutines.CleanText(text2);
+								lblArtist7.Text = cGenericRoutines.CleanText(sArtist);
 								lblArtist7.Refresh();
 								pnlArtist7.Visible = true;
 								if (Display)
 								{
-									GetArtistAlbums2(text2, i);
+									GetArtistAlbums2(sArtist, i);
 									pnlArtist7.Refresh();
 								}
 								break;
 							case 8:
-								lblArtist8.Text = cGenericRoutines.CleanText(text2);
+								lblArtist8.Text = cGenericRoutines.CleanText(sArtist);
 								lblArtist8.Refresh();
 								pnlArtist8.Visible = true;
 								if (Display)
 								{
-									GetArtistAlbums2(text2, i);
+									GetArtistAlbums2(sArtist, i);
 									pnlArtist8.Refresh();
 								}
 								break;
 							case 9:
-								lblArtist9.Text = cGenericRoutines.CleanText(text2);
+								lblArtist9.Text = cGenericRoutines.CleanText(sArtist);
 								lblArtist9.Refresh();
 								pnlArtist9.Visible = true;
 								if (Display)
 								{
-									GetArtistAlbums2(text2, i);
+									GetArtistAlbums2(sArtist, i);
 									pnlArtist9.Refresh();
 								}
 								break;
 							case 10:
-								lblArtist10.Text = cGenericRoutines.CleanText(text2);
+								lblArtist10.Text = cGenericRoutines.CleanText(sArtist);
 								lblArtist10.Refresh();
 								pnlArtist10.Visible = true;
 								if (Display)
 								{
-									GetArtistAlbums2(text2, i);
+									GetArtistAlbums2(sArtist, i);
 									pnlArtist10.Refresh();
 								}
 								break;
 							case 11:
-								lblArtist11.Text = cGenericRoutines.CleanText(text2);
+								lblArtist11.Text = cGenericRoutines.CleanText(sArtist);
 								lblArtist11.Refresh();
 								pnlArtist11.Visible = true;
 								if (Display)
 								{
-									GetArtistAlbums2(text2, i);
+									GetArtistAlbums2(sArtist, i);
 									pnlArtist11.Refresh();
 								}
 								break;
 							case 12:
-								lblArtist12.Text = cGenericRoutines.CleanText(text2);
+								lblArtist12.Text = cGenericRoutines.CleanText(sArtist);
 								lblArtist12.Refresh();
 								pnlArtist12.Visible = true;
 								if (Display)
 								{
-									GetArtistAlbums2(text2, i);
+									GetArtistAlbums2(sArtist, i);
 									pnlArtist12.Refresh();
 								}
 								break;
@@ -234,103 +231,100 @@ namespace WMPRef
 			{
 				try
 				{
-					int num = 1;
-					int num2 = nArtistPanels2;
-					for (int i = num; i <= num2; i++)
+					for (int i = 1; i <= nArtistPanels2; i++)
 					{
-						string text = this.lstArtists.Items[Index + i - 2].Text;
-						string text2 = this.lstArtists.Items[Index + i - 2].SubItems[1].Text.ToString();
+						string sArtist = this.lstArtists.Items[Index + i - 2].SubItems[1].Text.ToString();
 						try
 						{
 							switch (i)
 							{
 							case 1:
-								lblArtist2_1.Text = cGenericRoutines.CleanText(text2);
+								lblArtist2_1.Text = cGenericRoutines.CleanText(sArtist);
 								lblArtist2_1.Refresh();
 								pnlArtist2_1.Visible = true;
 								break;
 							case 2:
-								lblArtist2_2.Text = cGenericRoutines.CleanText(text2);
+								lblArtist2_2.Text = cGenericRoutines.CleanText(sArtist);
 								lblArtist2_2.Refresh();
 								pnlArtist2_2.Visible = true;
 								break;
 							case 3:
-								lblArtist2_3.Text = cGenericRoutines.CleanText(text2);
+								lblArtist2_3.Text = cGenericRoutines.CleanText(sArtist);
 								lblArtist2_3.Refresh();
 								pnlArtist2_3.Visible = true;
 								break;
 							case 4:
-								lblArtist2_4.Text = cGenericRoutines.CleanText(text2);
+								lblArtist2_4.Text = cGenericRoutines.CleanText(sArtist);
 								lblArtist2_4.Refresh();
 								pnlArtist2_4.Visible = true;
 								break;
 							case 5:
-								lblArtist2_5.Text = cGenericRoutines.CleanText(text2);
+								lblArtist2_5.Text = cGenericRoutines.CleanText(sArtist);
 								lblArtist2_5.Refresh();
 								pnlArtist2_5.Visible = true;
 								break;
 							case 6:
-								lblArtist2_6.Text = cGenericRoutines.CleanText(text2);
+								lblArtist2_6.Text = cGenericRoutines.CleanText(sArtist);
 								lblArtist2_6.Refresh();
 								pnlArtist2_6.Visible = true;
 								break;
 							case 7:
-								lblArtist2_7.Text = cGenericRoutines.CleanText(text2);
+								lblArtist2_7.Text = cGenericRoutines.CleanText(sArtist);
 								lblArtist2_7.Refresh();
 								pnlArtist2_7.Visible = true;
 								break;
 							case 8:
-								lblArtist2_8.Text = cGenericRoutines.CleanText(text2);
+								lblArtist2_8.Text = cGenericRoutines.CleanText(sArtist);
 								lblArtist2_8.Refresh();
 								pnlArtist2_8.Visible = true;
 								break;
 							case 9:
-								lblArtist2_9.Text = cGenericRoutines.CleanText(text2);
+								lblArtist2_9.Text = cGenericRoutines.CleanText(sArtist);
 								lblArtist2_9.Refresh();
 								pnlArtist2_9.Visible = true;
 								break;
 							case 10:
-								lblArtist2_10.Text = cGenericRoutines.CleanText(text2);
+								lblArtist2_10.Text = cGenericRoutines.CleanText(sArtist);
 								lblArtist2_10.Refresh();
 								pnlArtist2_10.Visible = true;
 								break;
 							case 11:
-								lblArtist2_11.Text = cGenericRoutines.CleanText(text2);
+								lblArtist2_11.Text = cGenericRoutines.CleanText(sArtist);
 								lblArtist2_11.Refresh();
 								pnlArtist2_11.Visible = true;
 								break;
 							case 12:
-								lblArtist2_12.Text = cGenericRoutines.CleanText(text2);
+								lblArtist2_12.Text = cGenericRoutines.CleanText(sArtist);
 								lblArtist2_12.Refresh();
 								pnlArtist2_12.Visible = true;
 								break;
 							case 13:
-								lblArtist2_13.Text = cGenericRoutines.CleanText(text2);
+								lblArtist2_13.Text = cGenericRoutines.CleanText(sArtist);
 								lblArtist2_13.Refresh();
 								pnlArtist2_13.Visible = true;
 								break;
 							case 14:
-								lblArtist2_14.Text = cGenericRoutines.CleanText(text2);
+								lblArtist2_14.Text = cGenericRoutines.CleanText(sArtist);
 								lblArtist2_14.Refresh();
 								pnlArtist2_14.Visible = true;
 								break;
 							case 15:
-								lblArtist2_15.Text = cGenericRoutines.CleanText(text2);
+								lblArtist2_15.Text = cGenericRoutines.CleanText(sArtist);
 								lblArtist2_15.Refresh();
 								pnlArtist2_15.Visible = true;
 								break;
 							case 16:
-								lblArtist2_16.Text = cGenericRoutines.CleanText(text2);
+								lblArtist2_16.Text = cGenericRoutines.CleanText(sArtist);
 								lblArtist2_16.Refresh();
 								pnlArtist2_16.Visible = true;
 								break;
 							case 17:
-								lblArtist2_17.Text = cGenericRoutines.CleanText(text2);
+								lblArtist2_17.Text = cGenericRoutines.CleanText(sArtist);
 								lblArtist2_17.Refresh();
 								pnlArtist2_17.Visible = true;
 								break;
 							case 18:
-								lblArtist2_18.Text = cGenericRoutines.CleanText(text2);
+								lblArtist2_18.Text = cGenericRoutines.CleanText(sArtist);
 								lblArtist2_18.Refresh();
 								pnlArtist2_18.Visible = true;
 								break;
@@ -858,7 +852,7 @@ namespace WMPRef
 
 		private void axGSlider1_Slide(object sender, EventArgs e)
 		{
-			string text = "";
+			string sLetter = "";
 			axGSlider1.Refresh();
 			checked
 			{
@@ -872,95 +866,95 @@ namespace WMPRef
 				switch ((int)axGSlider1.Value)
 				{
 				case 0:
-					text = "Z";
+					sLetter = "Z";
 					break;
 				case 1:
-					text = "Y";
+					sLetter = "Y";
 					break;
 				case 2:
-					text = "X";
+					sLetter = "X";
 					break;
 				case 3:
-					text = "W";
+					sLetter = "W";
 					break;
 				case 4:
-					text = "V";
+					sLetter = "V";
 					break;
 				case 5:
-					text = "U";
+					sLetter = "U";
 					break;
 				case 6:
-					text = "T";
+					sLetter = "T";
 					break;
 				case 7:
-					text = "S";
+					sLetter = "S";
 					break;
 				case 8:
-					text = "R";
+					sLetter = "R";
 					break;
 				case 9:
-					text = "Q";
+					sLetter = "Q";
 					break;
 				case 10:
-					text = "P";
+					sLetter = "P";
 					break;
 				case 11:
-					text = "O";
+					sLetter = "O";
 					break;
 				case 12:
-					text = "N";
+					sLetter = "N";
 					break;
 				case 13:
-					text = "M";
+					sLetter = "M";
 					break;
 				case 14:
-					text = "L";
+					sLetter = "L";
 					break;
 				case 15:
-					text = "K";
+					sLetter = "K";
 					break;
 				case 16:
-					text = "J";
+					sLetter = "J";
 					break;
 				case 17:
-					text = "I";
+					sLetter = "I";
 					break;
 				case 18:
-					text = "H";
+					sLetter = "H";
 					break;
 				case 19:
-					text = "G";
+					sLetter = "G";
 					break;
 				case 20:
-					text = "F";
+					sLetter = "F";
 					break;
 				case 21:
-					text = "E";
+					sLetter = "E";
 					break;
 				case 22:
-					text = "D";
+					sLetter = "D";
 					break;
 				case 23:
-					text = "C";
+					sLetter = "C";
 					break;
 				case 24:
-					text = "B";
+					sLetter = "B";
 					break;
 				case 25:
-					text = "A";
+					sLetter = "A";
 					break;
 				case 26:
-					text = "1";
+					sLetter = "1";
 					break;
 				}
-				UpdateScrollbar(text);
-				ScrollToLetter(text, false);
+				UpdateScrollbar(sLetter);
+				ScrollToLetter(sLetter, false);
 			}
 		}
 
 		private void axGSlider2_Slide(object sender, EventArgs e)
 		{
-			string text = "";
+			string sLetter = "";
 			axGSlider2.Refresh();
 			checked
 			{
@@ -974,157 +968,155 @@ namespace WMPRef
 				switch ((int)axGSlider2.Value)
 				{
 				case 0:
-					text = "Z";
+					sLetter = "Z";
 					break;
 				case 1:
-					text = "Y";
+					sLetter = "Y";
 					break;
 				case 2:
-					text = "X";
+					sLetter = "X";
 					break;
 				case 3:
-					text = "W";
+					sLetter = "W";
 					break;
 				case 4:
-					text = "V";
+					sLetter = "V";
 					break;
 				case 5:
-					text = "U";
+					sLetter = "U";
 					break;
 				case 6:
-					text = "T";
+					sLetter = "T";
 					break;
 				case 7:
-					text = "S";
+					sLetter = "S";
 					break;
 				case 8:
-					text = "R";
+					sLetter = "R";
 					break;
 				case 9:
-					text = "Q";
+					sLetter = "Q";
 					break;
 				case 10:
-					text = "P";
+					sLetter = "P";
 					break;
 				case 11:
-					text = "O";
+					sLetter = "O";
 					break;
 				case 12:
-					text = "N";
+					sLetter = "N";
 					break;
 				case 13:
-					text = "M";
+					sLetter = "M";
 					break;
 				case 14:
-					text = "L";
+					sLetter = "L";
 					break;
 				case 15:
-					text = "K";
+					sLetter = "K";
 					break;
 				case 16:
-					text = "J";
+					sLetter = "J";
 					break;
 				case 17:
-					text = "I";
+					sLetter = "I";
 					break;
 				case 18:
-					text = "H";
+					sLetter = "H";
 					break;
 				case 19:
-					text = "G";
+					sLetter = "G";
 					break;
 				case 20:
-					text = "F";
+					sLetter = "F";
 					break;
 				case 21:
-					text = "E";
+					sLetter = "E";
 					break;
 				case 22:
-					text = "D";
+					sLetter = "D";
 					break;
 				case 23:
-					text = "C";
+					sLetter = "C";
 					break;
 				case 24:
-					text = "B";
+					sLetter = "B";
 					break;
 				case 25:
-					text = "A";
+					sLetter = "A";
 					break;
 				case 26:
-					text = "1";
+					sLetter = "1";
 					break;
 				}
-				UpdateScrollbar(text);
-				ScrollToLetter2(text, false);
+				UpdateScrollbar(sLetter);
+				ScrollToLetter2(sLetter, false);
 			}
 		}
 
 		public void ScrollToLetter(string LetterToScrollTo, bool Display)
 		{
-			int num = 0;
-			string text = LetterToScrollTo;
+			int nIndex = 0;
+			string sLetter = LetterToScrollTo;
 			checked
 			{
 				while (true)
 				{
-					int num2 = this.lstArtists.Items.Count - 1;
-					for (int i = 0; i <= num2; i++)
+					for (int i = 0; i <= this.lstArtists.Items.Count - 1; i++)
 					{
-						if (this.lstArtists.Items[i].SubItems[1].Text.ToUpper().StartsWith(text.ToUpper()))
+						if (this.lstArtists.Items[i].SubItems[1].Text.ToUpper().StartsWith(sLetter.ToUpper()))
 						{
-							num = int.Parse(this.lstArtists.Items[i].SubItems[2].Text);
+							nIndex = int.Parse(this.lstArtists.Items[i].SubItems[2].Text);
 							break;
 						}
 					}
-					if (Operators.ConditionalCompareObjectNotEqual(text, "Z", false) && num == 0)
+					if (Operators.ConditionalCompareObjectNotEqual(sLetter, "Z", false) && nIndex == 0)
 					{
-						text = Gen.GetNextLetter(text);
+						sLetter = Gen.GetNextLetter(sLetter);
 						continue;
 					}
 					break;
 				}
 				// No artist from this letter on: the first page, as the album browser does.
-				if (num == 0)
+				if (nIndex == 0)
 				{
-					num = 1;
+					nIndex = 1;
 				}
-				lblIndexToScrollTo.Text = num.ToString();
-				ScrollArtists(num, !cGlobals.HideArtistCDCovers);
+				lblIndexToScrollTo.Text = nIndex.ToString();
+				ScrollArtists(nIndex, !cGlobals.HideArtistCDCovers);
 			}
 		}
 
 		public void ScrollToLetter2(string LetterToScrollTo, bool Display)
 		{
-			int num = 0;
-			string text = LetterToScrollTo;
+			int nIndex = 0;
+			string sLetter = LetterToScrollTo;
 			checked
 			{
 				while (true)
 				{
-					int num2 = this.lstArtists.Items.Count - 1;
-					for (int i = 0; i <= num2; i++)
+					for (int i = 0; i <= this.lstArtists.Items.Count - 1; i++)
 					{
-						if (this.lstArtists.Items[i].SubItems[1].Text.ToUpper().StartsWith(text.ToUpper()))
+						if (this.lstArtists.Items[i].SubItems[1].Text.ToUpper().StartsWith(sLetter.ToUpper()))
 						{
-							num = int.Parse(this.lstArtists.Items[i].SubItems[2].Text);
+							nIndex = int.Parse(this.lstArtists.Items[i].SubItems[2].Text);
 							break;
 						}
 					}
-					if (Operators.ConditionalCompareObjectNotEqual(text, "Z", false) && num == 0)
+					if (Operators.ConditionalCompareObjectNotEqual(sLetter, "Z", false) && nIndex == 0)
 					{
-						text = Gen.GetNextLetter(text);
+						sLetter = Gen.GetNextLetter(sLetter);
 						continue;
 					}
 					break;
 				}
 				// No artist from this letter on: the first page, as the album browser does.
-				if (num == 0)
+				if (nIndex == 0)
 				{
-					num = 1;
+					nIndex = 1;
 				}
-				lblIndexToScrollTo2.Text = num.ToString();
-				ScrollArtists2(num);
+				lblIndexToScrollTo2.Text = nIndex.ToString();
+				ScrollArtists2(nIndex);
 			}
 		}
 
