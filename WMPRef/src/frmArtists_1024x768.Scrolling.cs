@@ -625,225 +625,225 @@ namespace WMPRef
 				switch (ScrollbarLetter.ToUpper())
 				{
 				case "A":
-					axGSlider1.Value = Conversions.ToDouble("25");
+					axGSlider1.Value = 25;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lblA.Image;
-					axGSlider2.Value = Conversions.ToDouble("25");
+					axGSlider2.Value = 25;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lblA.Image;
 					break;
 				case "B":
-					axGSlider1.Value = Conversions.ToDouble("24");
+					axGSlider1.Value = 24;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lblB.Image;
-					axGSlider2.Value = Conversions.ToDouble("24");
+					axGSlider2.Value = 24;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lblB.Image;
 					break;
 				case "C":
-					axGSlider1.Value = Conversions.ToDouble("23");
+					axGSlider1.Value = 23;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lblC.Image;
-					axGSlider2.Value = Conversions.ToDouble("23");
+					axGSlider2.Value = 23;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lblC.Image;
 					break;
 				case "D":
-					axGSlider1.Value = Conversions.ToDouble("22");
+					axGSlider1.Value = 22;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lblD.Image;
-					axGSlider2.Value = Conversions.ToDouble("22");
+					axGSlider2.Value = 22;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lblD.Image;
 					break;
 				case "E":
-					axGSlider1.Value = Conversions.ToDouble("21");
+					axGSlider1.Value = 21;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lblE.Image;
-					axGSlider2.Value = Conversions.ToDouble("21");
+					axGSlider2.Value = 21;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lblE.Image;
 					break;
 				case "F":
-					axGSlider1.Value = Conversions.ToDouble("20");
+					axGSlider1.Value = 20;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lblF.Image;
-					axGSlider2.Value = Conversions.ToDouble("20");
+					axGSlider2.Value = 20;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lblF.Image;
 					break;
 				case "G":
-					axGSlider1.Value = Conversions.ToDouble("19");
+					axGSlider1.Value = 19;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lblG.Image;
-					axGSlider2.Value = Conversions.ToDouble("19");
+					axGSlider2.Value = 19;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lblG.Image;
 					break;
 				case "H":
-					axGSlider1.Value = Conversions.ToDouble("18");
+					axGSlider1.Value = 18;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lblH.Image;
-					axGSlider2.Value = Conversions.ToDouble("18");
+					axGSlider2.Value = 18;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lblH.Image;
 					break;
 				case "I":
-					axGSlider1.Value = Conversions.ToDouble("17");
+					axGSlider1.Value = 17;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lblI.Image;
-					axGSlider2.Value = Conversions.ToDouble("17");
+					axGSlider2.Value = 17;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lblI.Image;
 					break;
 				case "J":
-					axGSlider1.Value = Conversions.ToDouble("16");
+					axGSlider1.Value = 16;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lblJ.Image;
-					axGSlider2.Value = Conversions.ToDouble("16");
+					axGSlider2.Value = 16;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lblJ.Image;
 					break;
 				case "K":
-					axGSlider1.Value = Conversions.ToDouble("15");
+					axGSlider1.Value = 15;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lblK.Image;
-					axGSlider2.Value = Conversions.ToDouble("15");
+					axGSlider2.Value = 15;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lblK.Image;
 					break;
 				case "L":
-					axGSlider1.Value = Conversions.ToDouble("14");
+					axGSlider1.Value = 14;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lblL.Image;
-					axGSlider2.Value = Conversions.ToDouble("14");
+					axGSlider2.Value = 14;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lblL.Image;
 					break;
 				case "M":
-					axGSlider1.Value = Conversions.ToDouble("13");
+					axGSlider1.Value = 13;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lblM.Image;
-					axGSlider2.Value = Conversions.ToDouble("13");
+					axGSlider2.Value = 13;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lblM.Image;
 					break;
 				case "N":
-					axGSlider1.Value = Conversions.ToDouble("12");
+					axGSlider1.Value = 12;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lblN.Image;
-					axGSlider2.Value = Conversions.ToDouble("12");
+					axGSlider2.Value = 12;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lblN.Image;
 					break;
 				case "O":
-					axGSlider1.Value = Conversions.ToDouble("11");
+					axGSlider1.Value = 11;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lblO.Image;
-					axGSlider2.Value = Conversions.ToDouble("11");
+					axGSlider2.Value = 11;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lblO.Image;
 					break;
 				case "P":
-					axGSlider1.Value = Conversions.ToDouble("10");
+					axGSlider1.Value = 10;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lblP.Image;
-					axGSlider2.Value = Conversions.ToDouble("10");
+					axGSlider2.Value = 10;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lblP.Image;
 					break;
 				case "Q":
-					axGSlider1.Value = Conversions.ToDouble("9");
+					axGSlider1.Value = 9;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lblQ.Image;
-					axGSlider2.Value = Conversions.ToDouble("9");
+					axGSlider2.Value = 9;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lblQ.Image;
 					break;
 				case "R":
-					axGSlider1.Value = Conversions.ToDouble("8");
+					axGSlider1.Value = 8;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lblR.Image;
-					axGSlider2.Value = Conversions.ToDouble("8");
+					axGSlider2.Value = 8;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lblR.Image;
 					break;
 				case "S":
-					axGSlider1.Value = Conversions.ToDouble("7");
+					axGSlider1.Value = 7;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lblS.Image;
-					axGSlider2.Value = Conversions.ToDouble("7");
+					axGSlider2.Value = 7;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lblS.Image;
 					break;
 				case "T":
-					axGSlider1.Value = Conversions.ToDouble("6");
+					axGSlider1.Value = 6;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lblT.Image;
-					axGSlider2.Value = Conversions.ToDouble("6");
+					axGSlider2.Value = 6;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lblT.Image;
 					break;
 				case "U":
-					axGSlider1.Value = Conversions.ToDouble("5");
+					axGSlider1.Value = 5;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lblU.Image;
-					axGSlider2.Value = Conversions.ToDouble("5");
+					axGSlider2.Value = 5;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lblU.Image;
 					break;
 				case "V":
-					axGSlider1.Value = Conversions.ToDouble("4");
+					axGSlider1.Value = 4;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lblV.Image;
-					axGSlider2.Value = Conversions.ToDouble("4");
+					axGSlider2.Value = 4;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lblV.Image;
 					break;
 				case "W":
-					axGSlider1.Value = Conversions.ToDouble("3");
+					axGSlider1.Value = 3;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lblW.Image;
-					axGSlider2.Value = Conversions.ToDouble("3");
+					axGSlider2.Value = 3;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lblW.Image;
 					break;
 				case "X":
-					axGSlider1.Value = Conversions.ToDouble("2");
+					axGSlider1.Value = 2;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lblX.Image;
-					axGSlider2.Value = Conversions.ToDouble("2");
+					axGSlider2.Value = 2;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lblX.Image;
 					break;
 				case "Y":
-					axGSlider1.Value = Conversions.ToDouble("1");
+					axGSlider1.Value = 1;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lblY.Image;
-					axGSlider2.Value = Conversions.ToDouble("1");
+					axGSlider2.Value = 1;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lblY.Image;
 					break;
 				case "Z":
-					axGSlider1.Value = Conversions.ToDouble("0");
+					axGSlider1.Value = 0;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lblZ.Image;
-					axGSlider2.Value = Conversions.ToDouble("0");
+					axGSlider2.Value = 0;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lblZ.Image;
 					break;
 				case "1":
-					axGSlider1.Value = Conversions.ToDouble("26");
+					axGSlider1.Value = 26;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lbl1.Image;
-					axGSlider2.Value = Conversions.ToDouble("26");
+					axGSlider2.Value = 26;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lbl1.Image;
 					break;
 				case "2":
-					axGSlider1.Value = Conversions.ToDouble("26");
+					axGSlider1.Value = 26;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lbl2.Image;
-					axGSlider2.Value = Conversions.ToDouble("26");
+					axGSlider2.Value = 26;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lbl2.Image;
 					break;
 				case "3":
-					axGSlider1.Value = Conversions.ToDouble("26");
+					axGSlider1.Value = 26;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lbl3.Image;
-					axGSlider2.Value = Conversions.ToDouble("26");
+					axGSlider2.Value = 26;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lbl3.Image;
 					break;
 				case "4":
-					axGSlider1.Value = Conversions.ToDouble("26");
+					axGSlider1.Value = 26;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lbl4.Image;
-					axGSlider2.Value = Conversions.ToDouble("26");
+					axGSlider2.Value = 26;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lbl4.Image;
 					break;
 				case "5":
-					axGSlider1.Value = Conversions.ToDouble("26");
+					axGSlider1.Value = 26;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lbl5.Image;
-					axGSlider2.Value = Conversions.ToDouble("26");
+					axGSlider2.Value = 26;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lbl5.Image;
 					break;
 				case "6":
-					axGSlider1.Value = Conversions.ToDouble("26");
+					axGSlider1.Value = 26;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lbl6.Image;
-					axGSlider2.Value = Conversions.ToDouble("26");
+					axGSlider2.Value = 26;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lbl6.Image;
 					break;
 				case "7":
-					axGSlider1.Value = Conversions.ToDouble("26");
+					axGSlider1.Value = 26;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lbl7.Image;
-					axGSlider2.Value = Conversions.ToDouble("26");
+					axGSlider2.Value = 26;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lbl7.Image;
 					break;
 				case "8":
-					axGSlider1.Value = Conversions.ToDouble("26");
+					axGSlider1.Value = 26;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lbl8.Image;
-					axGSlider2.Value = Conversions.ToDouble("26");
+					axGSlider2.Value = 26;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lbl8.Image;
 					break;
 				case "9":
-					axGSlider1.Value = Conversions.ToDouble("26");
+					axGSlider1.Value = 26;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lbl9.Image;
-					axGSlider2.Value = Conversions.ToDouble("26");
+					axGSlider2.Value = 26;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lbl9.Image;
 					break;
 				case "0":
-					axGSlider1.Value = Conversions.ToDouble("26");
+					axGSlider1.Value = 26;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lbl0.Image;
-					axGSlider2.Value = Conversions.ToDouble("26");
+					axGSlider2.Value = 26;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lbl0.Image;
 					break;
 				default:
-					axGSlider1.Value = Conversions.ToDouble("26");
+					axGSlider1.Value = 26;
 					axGSlider1.KnobPicture = cFormRef.FRMImages.lblScrollButton.Image;
-					axGSlider2.Value = Conversions.ToDouble("26");
+					axGSlider2.Value = 26;
 					axGSlider2.KnobPicture = cFormRef.FRMImages.lblScrollButton.Image;
 					break;
 				}
@@ -1070,7 +1070,7 @@ namespace WMPRef
 							break;
 						}
 					}
-					if (Operators.ConditionalCompareObjectNotEqual(sLetter, "Z", false) && nIndex == 0)
+					if (sLetter != "Z" && nIndex == 0)
 					{
 						sLetter = Gen.GetNextLetter(sLetter);
 						continue;
@@ -1103,7 +1103,7 @@ namespace WMPRef
 							break;
 						}
 					}
-					if (Operators.ConditionalCompareObjectNotEqual(sLetter, "Z", false) && nIndex == 0)
+					if (sLetter != "Z" && nIndex == 0)
 					{
 						sLetter = Gen.GetNextLetter(sLetter);
 						continue;
