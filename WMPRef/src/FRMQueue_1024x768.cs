@@ -127,7 +127,7 @@ namespace WMPRef
             // The Remove button shows when its registry setting is true. A missing value counts as
             // true through NullToTrue. A value that is not "True" or "False" makes bool.Parse
             // throw. This branch only ever sets Visible to true and never hides the button.
-            if (bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Queue", "RemoveButton")).ToString()))
+            if (Gen.NullToTrue(Reg.ReadRegistrySubKey("Queue", "RemoveButton")))
             {
                 lblRemove.Visible = true;
             }
@@ -135,7 +135,7 @@ namespace WMPRef
             // above index 0, which holds the track now playing (see ClearQueue).
             if (int.Parse(pnl.AccessibleDescription) > 1)
             {
-                if (bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Queue", "MoveUpButton")).ToString()))
+                if (Gen.NullToTrue(Reg.ReadRegistrySubKey("Queue", "MoveUpButton")))
                 {
                     lblMoveUp.Visible = true;
                 }
@@ -153,7 +153,7 @@ namespace WMPRef
             // indexes 1 to 4 qualify and index 5 does not.
             if (int.Parse(pnl.AccessibleDescription) < (lvQueue.Items.Count - 1))
             {
-                if (bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Queue", "MoveDownButton")).ToString()))
+                if (Gen.NullToTrue(Reg.ReadRegistrySubKey("Queue", "MoveDownButton")))
                 {
                     lblMoveDown.Visible = true;
                 }

@@ -37,7 +37,7 @@ namespace WMPRef
 				lblDuration.Visible = true;
 			}
 
-			if (bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("YouHaveSelected", "PlayNext")).ToString()) == true)
+			if (Gen.NullToTrue(Reg.ReadRegistrySubKey("YouHaveSelected", "PlayNext")) == true)
 			{
 				lblPlayNext.Visible = true;
 				lblPlayNext2.Visible = true;
@@ -49,7 +49,7 @@ namespace WMPRef
 				lblPlayNext2.Visible = false;
 				lblPlayNext3.Visible = false;
 			}
-			if (bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("YouHaveSelected", "PlayNow")).ToString()) == true)
+			if (Gen.NullToTrue(Reg.ReadRegistrySubKey("YouHaveSelected", "PlayNow")) == true)
 			{
 				lblPlayNow.Visible = true;
 				lblPlayNow2.Visible = true;
@@ -82,7 +82,7 @@ namespace WMPRef
 				lblDuration.Visible = true;
 			}
 			
-			if (bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("YouHaveSelected", "PlayNext")).ToString()) == true)
+			if (Gen.NullToTrue(Reg.ReadRegistrySubKey("YouHaveSelected", "PlayNext")) == true)
 			{
 				if (cFormRef.FRMQueue_1024x768.lvQueue.Items.Count > 1)
 				{
@@ -103,7 +103,7 @@ namespace WMPRef
 				lblPlayNext2.Visible = false;
 				lblPlayNext3.Visible = false;
 			}
-			if (bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("YouHaveSelected", "PlayNow")).ToString()) == true)
+			if (Gen.NullToTrue(Reg.ReadRegistrySubKey("YouHaveSelected", "PlayNow")) == true)
 			{
 				if (cFormRef.FRMQueue_1024x768.lvQueue.Items.Count > 0)
 				{

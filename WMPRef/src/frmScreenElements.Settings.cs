@@ -25,19 +25,19 @@ namespace WMPRef
                     // shows every element. Boolean.Parse accepts only "True" or "False", in any
                     // case and with surrounding white space allowed. Any other stored text throws
                     // a FormatException and stops the rest of this case.
-                    cFormRef.FRMMain.bShowMusicLibrary = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "MusicLibraryButton")).ToString());
-                    cFormRef.FRMMain.bShowOptions = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "OptionsButton")).ToString());
-                    cFormRef.FRMMain.bShowBrowseArtists = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "BrowseArtistsButton")).ToString());
-                    cFormRef.FRMMain.bShowBrowseCDCovers = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "BrowseCDsButton")).ToString());
-                    cFormRef.FRMMain.bShowQueue = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "QueueButton")).ToString());
-                    cFormRef.FRMMain.bShowSearch = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "SearchButton")).ToString());
-                    cFormRef.FRMMain.bShowHistory = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "HistoryButton")).ToString());
-                    cFormRef.FRMMain.bShowRandom = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "RandomButton")).ToString());
-                    cFormRef.FRMMain.bShowVolume = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "VolumeControls")).ToString());
-                    cFormRef.FRMMain.bShowPlayback = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "PlaybackControls")).ToString());
-                    cFormRef.FRMMain.bShowNowPlaying = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "NowPlaying")).ToString());
-                    cFormRef.FRMMain.bShowPowerOff = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "PowerOffButton")).ToString());
-                    cFormRef.FRMMain.bShowMinimize = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "MinimizeButton")).ToString());
+                    cFormRef.FRMMain.bShowMusicLibrary = Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "MusicLibraryButton"));
+                    cFormRef.FRMMain.bShowOptions = Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "OptionsButton"));
+                    cFormRef.FRMMain.bShowBrowseArtists = Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "BrowseArtistsButton"));
+                    cFormRef.FRMMain.bShowBrowseCDCovers = Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "BrowseCDsButton"));
+                    cFormRef.FRMMain.bShowQueue = Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "QueueButton"));
+                    cFormRef.FRMMain.bShowSearch = Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "SearchButton"));
+                    cFormRef.FRMMain.bShowHistory = Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "HistoryButton"));
+                    cFormRef.FRMMain.bShowRandom = Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "RandomButton"));
+                    cFormRef.FRMMain.bShowVolume = Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "VolumeControls"));
+                    cFormRef.FRMMain.bShowPlayback = Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "PlaybackControls"));
+                    cFormRef.FRMMain.bShowNowPlaying = Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "NowPlaying"));
+                    cFormRef.FRMMain.bShowPowerOff = Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "PowerOffButton"));
+                    cFormRef.FRMMain.bShowMinimize = Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "MinimizeButton"));
                     // The word is read as it is stored, and OptionsWord keeps an empty value as
                     // empty. The default below only fills the text box and is not copied back into
                     // OptionsWord.
@@ -99,12 +99,12 @@ namespace WMPRef
                 // The registry keys are grouped under one subkey per screen. The key names must
                 // match the ones CheckBoxPress writes, or a saved choice will not be read back.
                 case "2":
-                    cFormRef.FRMArtists.bShowBrowseCDCovers = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseArtists", "BrowseCDCoversButton")).ToString());
-                    cFormRef.FRMArtists.bShowSearch = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseArtists", "SearchButton")).ToString());
-                    cFormRef.FRMArtists.bShowTop10 = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseArtists", "Top10Button")).ToString());
-                    cFormRef.FRMArtists.bShowMenu = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseArtists", "MenuButton")).ToString());
-                    cFormRef.FRMArtists.bShowQueueCount = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseArtists", "QueueCount")).ToString());
-                    cFormRef.FRMArtists.bShowNowPlaying = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseArtists", "NowPlaying")).ToString());
+                    cFormRef.FRMArtists.bShowBrowseCDCovers = Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseArtists", "BrowseCDCoversButton"));
+                    cFormRef.FRMArtists.bShowSearch = Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseArtists", "SearchButton"));
+                    cFormRef.FRMArtists.bShowTop10 = Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseArtists", "Top10Button"));
+                    cFormRef.FRMArtists.bShowMenu = Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseArtists", "MenuButton"));
+                    cFormRef.FRMArtists.bShowQueueCount = Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseArtists", "QueueCount"));
+                    cFormRef.FRMArtists.bShowNowPlaying = Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseArtists", "NowPlaying"));
                     Gen.SetCheckBox(chkArtistsCDCovers, lblArtistsCDCovers, cFormRef.FRMArtists.bShowBrowseCDCovers);
                     Gen.SetCheckBox(chkArtistsSearch, lblArtistsSearch, cFormRef.FRMArtists.bShowSearch);
                     Gen.SetCheckBox(chkArtistsTop10, lblArtistsTop10, cFormRef.FRMArtists.bShowTop10);
@@ -120,13 +120,13 @@ namespace WMPRef
                     Gen.DecideToShow(cFormRef.FRMArtists.lblQueueCount, cFormRef.FRMArtists.bShowQueueCount);
                     break;
                 case "3":
-                    cFormRef.FRMAlbums6.bShowBrowseArtists = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "BrowseArtistsButton")).ToString());
-                    cFormRef.FRMAlbums6.bShowSearch = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "SearchButton")).ToString());
-                    cFormRef.FRMAlbums6.bShowTop10 = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "Top10Button")).ToString());
-                    cFormRef.FRMAlbums6.bShowMenu = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "MenuButton")).ToString());
-                    cFormRef.FRMAlbums6.bShowSpinEm = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "SpinEmButton")).ToString());
-                    cFormRef.FRMAlbums6.bShowQueueCount = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "QueueCount")).ToString());
-                    cFormRef.FRMAlbums6.bShowNowPlaying = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "NowPlaying")).ToString());
+                    cFormRef.FRMAlbums6.bShowBrowseArtists = Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "BrowseArtistsButton"));
+                    cFormRef.FRMAlbums6.bShowSearch = Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "SearchButton"));
+                    cFormRef.FRMAlbums6.bShowTop10 = Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "Top10Button"));
+                    cFormRef.FRMAlbums6.bShowMenu = Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "MenuButton"));
+                    cFormRef.FRMAlbums6.bShowSpinEm = Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "SpinEmButton"));
+                    cFormRef.FRMAlbums6.bShowQueueCount = Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "QueueCount"));
+                    cFormRef.FRMAlbums6.bShowNowPlaying = Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "NowPlaying"));
                     Gen.SetCheckBox(chkCDCoversArtists, lblCDCoversArtists, cFormRef.FRMAlbums6.bShowBrowseArtists);
                     Gen.SetCheckBox(chkCDCoversSearch, lblCDCoversSearch, cFormRef.FRMAlbums6.bShowSearch);
                     Gen.SetCheckBox(chkCDCoversTop10, lblCDCoversTop10, cFormRef.FRMAlbums6.bShowTop10);
@@ -145,17 +145,17 @@ namespace WMPRef
                     // This screen's settings feed two live forms. The QueueCount and NowPlaying
                     // keys are read once for FRMArtistSongs and again for FRMSongs, so both forms
                     // always get the same stored value.
-                    cFormRef.FRMArtistSongs.bShowSearch = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "SearchButton")).ToString());
-                    cFormRef.FRMArtistSongs.bShowTop10 = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "Top10Button")).ToString());
-                    cFormRef.FRMArtistSongs.bShowMenu = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "MenuButton")).ToString());
-                    cFormRef.FRMArtistSongs.bShowQueueCount = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "QueueCount")).ToString());
-                    cFormRef.FRMArtistSongs.bShowNowPlaying = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "NowPlaying")).ToString());
-                    cFormRef.FRMSongs.bShowAddEntireCD = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "AddEntireCDButton")).ToString());
-                    cFormRef.FRMSongs.bShowChangeCDCover = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "ChangeCDCoverButton")).ToString());
-                    cFormRef.FRMSongs.bShowMoreByThisArtist = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "MoreByThisArtistButton")).ToString());
-                    cFormRef.FRMSongs.bShowSortAlpha = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "SortAlphaButton")).ToString());
-                    cFormRef.FRMSongs.bShowQueueCount = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "QueueCount")).ToString());
-                    cFormRef.FRMSongs.bShowNowPlaying = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "NowPlaying")).ToString());
+                    cFormRef.FRMArtistSongs.bShowSearch = Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "SearchButton"));
+                    cFormRef.FRMArtistSongs.bShowTop10 = Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "Top10Button"));
+                    cFormRef.FRMArtistSongs.bShowMenu = Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "MenuButton"));
+                    cFormRef.FRMArtistSongs.bShowQueueCount = Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "QueueCount"));
+                    cFormRef.FRMArtistSongs.bShowNowPlaying = Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "NowPlaying"));
+                    cFormRef.FRMSongs.bShowAddEntireCD = Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "AddEntireCDButton"));
+                    cFormRef.FRMSongs.bShowChangeCDCover = Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "ChangeCDCoverButton"));
+                    cFormRef.FRMSongs.bShowMoreByThisArtist = Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "MoreByThisArtistButton"));
+                    cFormRef.FRMSongs.bShowSortAlpha = Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "SortAlphaButton"));
+                    cFormRef.FRMSongs.bShowQueueCount = Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "QueueCount"));
+                    cFormRef.FRMSongs.bShowNowPlaying = Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "NowPlaying"));
                     Gen.SetCheckBox(chkSongsSearch, lblSongsSearch, cFormRef.FRMArtistSongs.bShowSearch);
                     Gen.SetCheckBox(chkSongsTop10, lblSongsTop10, cFormRef.FRMArtistSongs.bShowTop10);
                     Gen.SetCheckBox(chkSongsMenu, lblSongsMenu, cFormRef.FRMArtistSongs.bShowMenu);
@@ -178,10 +178,10 @@ namespace WMPRef
                     Gen.DecideToShow(cFormRef.FRMSongs.lblQueueCount, cFormRef.FRMSongs.bShowQueueCount);
                     break;
                 case "5":
-                    cFormRef.FRMQueue.bShowMoveUp = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Queue", "MoveUpButton")).ToString());
-                    cFormRef.FRMQueue.bShowMoveDown = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Queue", "MoveDownButton")).ToString());
-                    cFormRef.FRMQueue.bShowRemove = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Queue", "RemoveButton")).ToString());
-                    cFormRef.FRMQueue.bShowClear = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Queue", "ClearButton")).ToString());
+                    cFormRef.FRMQueue.bShowMoveUp = Gen.NullToTrue(Reg.ReadRegistrySubKey("Queue", "MoveUpButton"));
+                    cFormRef.FRMQueue.bShowMoveDown = Gen.NullToTrue(Reg.ReadRegistrySubKey("Queue", "MoveDownButton"));
+                    cFormRef.FRMQueue.bShowRemove = Gen.NullToTrue(Reg.ReadRegistrySubKey("Queue", "RemoveButton"));
+                    cFormRef.FRMQueue.bShowClear = Gen.NullToTrue(Reg.ReadRegistrySubKey("Queue", "ClearButton"));
                     // The queue screen does not use DecideToShow. UpdateQueueStatusLabels is
                     // called after the flags are set so that it works from the new values.
                     Gen.SetCheckBox(chkQueueMoveDown, lblQueueMoveDown, cFormRef.FRMQueue.bShowMoveDown);
@@ -194,8 +194,8 @@ namespace WMPRef
 
                     break;
                 case "6":
-                    cFormRef.FRMHistory.bShowClear = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("History", "ClearButton")).ToString());
-                    cFormRef.FRMHistory.bShowNowPlaying = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("History", "NowPlaying")).ToString());
+                    cFormRef.FRMHistory.bShowClear = Gen.NullToTrue(Reg.ReadRegistrySubKey("History", "ClearButton"));
+                    cFormRef.FRMHistory.bShowNowPlaying = Gen.NullToTrue(Reg.ReadRegistrySubKey("History", "NowPlaying"));
                     Gen.SetCheckBox(chkHistoryClear, lblHistoryClear, cFormRef.FRMHistory.bShowClear);
                     Gen.SetCheckBox(chkHistoryNowPlaying, lblHistoryNowPlaying, cFormRef.FRMHistory.bShowNowPlaying);
                     // The history screen's NowPlaying flag only sets the check box here. Only the
@@ -203,8 +203,8 @@ namespace WMPRef
                     Gen.DecideToShow(cFormRef.FRMHistory.lblClear, cFormRef.FRMHistory.bShowClear);
                     break;
                 case "7":
-                    cFormRef.FRMTop10.bShowMenu = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Top10", "MenuButton")).ToString());
-                    cFormRef.FRMTop10.bShowQueueCount= Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Top10", "QueueCount")).ToString());
+                    cFormRef.FRMTop10.bShowMenu = Gen.NullToTrue(Reg.ReadRegistrySubKey("Top10", "MenuButton"));
+                    cFormRef.FRMTop10.bShowQueueCount= Gen.NullToTrue(Reg.ReadRegistrySubKey("Top10", "QueueCount"));
                     Gen.SetCheckBox(chkTop10Menu, lblTop10Menu, cFormRef.FRMTop10.bShowMenu);
                     Gen.SetCheckBox(chkTop10Queue, lblTop10Queue, cFormRef.FRMTop10.bShowQueueCount);
                     Gen.DecideToShow(cFormRef.FRMTop10.lblMenu, cFormRef.FRMTop10.bShowMenu);
@@ -214,12 +214,12 @@ namespace WMPRef
                     // On the now-playing screen, the playback controls are a panel, while the
                     // other elements are single labels. DecideToShow is called with either kind of
                     // control.
-                    cFormRef.FRMNowPlaying.bShowMenuButton = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "MenuButton")).ToString());
-                    cFormRef.FRMNowPlaying.bShowQueueCount = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "QueueCount")).ToString());
-                    cFormRef.FRMNowPlaying.bShowTop10 = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "Top10Button")).ToString());
-                    cFormRef.FRMNowPlaying.bShowVisualizations = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "VisualizationsButton")).ToString());
-                    cFormRef.FRMNowPlaying.bShowFullScreen = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "FullScreenButton")).ToString());
-                    cFormRef.FRMNowPlaying.bShowPlayback = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "PlaybackControls")).ToString());
+                    cFormRef.FRMNowPlaying.bShowMenuButton = Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "MenuButton"));
+                    cFormRef.FRMNowPlaying.bShowQueueCount = Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "QueueCount"));
+                    cFormRef.FRMNowPlaying.bShowTop10 = Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "Top10Button"));
+                    cFormRef.FRMNowPlaying.bShowVisualizations = Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "VisualizationsButton"));
+                    cFormRef.FRMNowPlaying.bShowFullScreen = Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "FullScreenButton"));
+                    cFormRef.FRMNowPlaying.bShowPlayback = Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "PlaybackControls"));
                     Gen.SetCheckBox(chkNowPlayingMenu, lblNowPlayingMenu, cFormRef.FRMNowPlaying.bShowMenuButton);
                     Gen.SetCheckBox(chkNowPlayingQueue, lblNowPlayingQueue, cFormRef.FRMNowPlaying.bShowQueueCount);
                     Gen.SetCheckBox(chkNowPlayingTop10, lblNowPlayingTop10, cFormRef.FRMNowPlaying.bShowTop10);
@@ -237,10 +237,10 @@ namespace WMPRef
                     // The registry subkey for this screen is "YouHaveSelected", not the form's
                     // name. Saved settings are found by this subkey name, so it must stay the
                     // same.
-                    cFormRef.FRMConfirm.bShowQueueCount = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("YouHaveSelected", "QueueCount")).ToString());
-                    cFormRef.FRMConfirm.bShowViewEditSong = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("YouHaveSelected", "ViewEditSong")).ToString());
-                    cFormRef.FRMConfirm.bShowPlayNext = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("YouHaveSelected", "PlayNext")).ToString());
-                    cFormRef.FRMConfirm.bShowPlayNow = Boolean.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("YouHaveSelected", "PlayNow")).ToString());
+                    cFormRef.FRMConfirm.bShowQueueCount = Gen.NullToTrue(Reg.ReadRegistrySubKey("YouHaveSelected", "QueueCount"));
+                    cFormRef.FRMConfirm.bShowViewEditSong = Gen.NullToTrue(Reg.ReadRegistrySubKey("YouHaveSelected", "ViewEditSong"));
+                    cFormRef.FRMConfirm.bShowPlayNext = Gen.NullToTrue(Reg.ReadRegistrySubKey("YouHaveSelected", "PlayNext"));
+                    cFormRef.FRMConfirm.bShowPlayNow = Gen.NullToTrue(Reg.ReadRegistrySubKey("YouHaveSelected", "PlayNow"));
                     Gen.SetCheckBox(chkConfirmQueueCount, lblConfirmQueueCount, cFormRef.FRMConfirm.bShowQueueCount);
                     Gen.SetCheckBox(chkConfirmViewEditSong, lblConfirmViewEditSong, cFormRef.FRMConfirm.bShowViewEditSong);
                     Gen.SetCheckBox(chkConfirmPlayNext, lblConfirmPlayNext, cFormRef.FRMConfirm.bShowPlayNext);

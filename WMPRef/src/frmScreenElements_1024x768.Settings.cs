@@ -31,14 +31,14 @@ namespace WMPRef
                         // white space. Any other stored text, such as "1" or "yes", throws
                         // FormatException. That aborts the rest of this branch and leaves earlier
                         // fields already changed.
-                        cFormRef.FRMArtists_1024x768.bShowBrowseCDCovers = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseArtists", "BrowseCDCoversButton")).ToString());
-                        cFormRef.FRMArtists_1024x768.bShowSearch = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseArtists", "SearchButton")).ToString());
-                        cFormRef.FRMArtists_1024x768.bShowTop10 = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseArtists", "Top10Button")).ToString());
-                        cFormRef.FRMArtists_1024x768.bShowMenu = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseArtists", "MenuButton")).ToString());
-                        cFormRef.FRMArtists_1024x768.bShowQueueCount = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseArtists", "QueueCount")).ToString());
-                        cFormRef.FRMArtists_1024x768.bShowNowPlaying = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseArtists", "NowPlaying")).ToString());
-                        cFormRef.FRMArtists_1024x768.bShowVolume = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseArtists", "VolumeControls")).ToString());
-                        cFormRef.FRMArtists_1024x768.bShowPlayback = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseArtists", "PlaybackControls")).ToString());
+                        cFormRef.FRMArtists_1024x768.bShowBrowseCDCovers = Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseArtists", "BrowseCDCoversButton"));
+                        cFormRef.FRMArtists_1024x768.bShowSearch = Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseArtists", "SearchButton"));
+                        cFormRef.FRMArtists_1024x768.bShowTop10 = Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseArtists", "Top10Button"));
+                        cFormRef.FRMArtists_1024x768.bShowMenu = Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseArtists", "MenuButton"));
+                        cFormRef.FRMArtists_1024x768.bShowQueueCount = Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseArtists", "QueueCount"));
+                        cFormRef.FRMArtists_1024x768.bShowNowPlaying = Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseArtists", "NowPlaying"));
+                        cFormRef.FRMArtists_1024x768.bShowVolume = Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseArtists", "VolumeControls"));
+                        cFormRef.FRMArtists_1024x768.bShowPlayback = Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseArtists", "PlaybackControls"));
                         // SetCheckBox receives the checkbox, its caption label and the flag, so
                         // the settings page matches what the kiosk screen will show.
                         Gen.SetCheckBox(this.chkArtistsCDCovers, this.lblArtistsCDCovers, cFormRef.FRMArtists_1024x768.bShowBrowseCDCovers);
@@ -63,15 +63,15 @@ namespace WMPRef
                     {
                         // The CD covers screen has a SpinEm option that the artists screen does
                         // not. Its visibility is applied to lblSlots further down.
-                        cFormRef.FRMAlbums6_1024x768.bShowBrowseArtists = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "BrowseArtistsButton")).ToString());
-                        cFormRef.FRMAlbums6_1024x768.bShowSearch = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "SearchButton")).ToString());
-                        cFormRef.FRMAlbums6_1024x768.bShowTop10 = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "Top10Button")).ToString());
-                        cFormRef.FRMAlbums6_1024x768.bShowMenu = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "MenuButton")).ToString());
-                        cFormRef.FRMAlbums6_1024x768.bShowSpinEm = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "SpinEmButton")).ToString());
-                        cFormRef.FRMAlbums6_1024x768.bShowQueueCount = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "QueueCount")).ToString());
-                        cFormRef.FRMAlbums6_1024x768.bShowNowPlaying = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "NowPlaying")).ToString());
-                        cFormRef.FRMAlbums6_1024x768.bShowVolume = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "VolumeControls")).ToString());
-                        cFormRef.FRMAlbums6_1024x768.bShowPlayback = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "PlaybackControls")).ToString());
+                        cFormRef.FRMAlbums6_1024x768.bShowBrowseArtists = Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "BrowseArtistsButton"));
+                        cFormRef.FRMAlbums6_1024x768.bShowSearch = Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "SearchButton"));
+                        cFormRef.FRMAlbums6_1024x768.bShowTop10 = Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "Top10Button"));
+                        cFormRef.FRMAlbums6_1024x768.bShowMenu = Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "MenuButton"));
+                        cFormRef.FRMAlbums6_1024x768.bShowSpinEm = Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "SpinEmButton"));
+                        cFormRef.FRMAlbums6_1024x768.bShowQueueCount = Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "QueueCount"));
+                        cFormRef.FRMAlbums6_1024x768.bShowNowPlaying = Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "NowPlaying"));
+                        cFormRef.FRMAlbums6_1024x768.bShowVolume = Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "VolumeControls"));
+                        cFormRef.FRMAlbums6_1024x768.bShowPlayback = Gen.NullToTrue(Reg.ReadRegistrySubKey("BrowseCDCovers", "PlaybackControls"));
                         Gen.SetCheckBox(this.chkCDCoversArtists, this.lblCDCoversArtists, cFormRef.FRMAlbums6_1024x768.bShowBrowseArtists);
                         Gen.SetCheckBox(this.chkCDCoversSearch, this.lblCDCoversSearch, cFormRef.FRMAlbums6_1024x768.bShowSearch);
                         Gen.SetCheckBox(this.chkCDCoversTop10, this.lblCDCoversTop10, cFormRef.FRMAlbums6_1024x768.bShowTop10);
@@ -98,17 +98,17 @@ namespace WMPRef
                         // sort buttons go only to FRMSongs_1024x768. QueueCount and NowPlaying are
                         // read twice, once for each form, so both forms start from the same stored
                         // value.
-                        cFormRef.FRMArtistSongs_1024x768.bShowSearch = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "SearchButton")).ToString());
-                        cFormRef.FRMArtistSongs_1024x768.bShowTop10 = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "Top10Button")).ToString());
-                        cFormRef.FRMArtistSongs_1024x768.bShowMenu = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "MenuButton")).ToString());
-                        cFormRef.FRMArtistSongs_1024x768.bShowQueueCount = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "QueueCount")).ToString());
-                        cFormRef.FRMArtistSongs_1024x768.bShowNowPlaying = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "NowPlaying")).ToString());
-                        cFormRef.FRMSongs_1024x768.bShowAddEntireCD = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "AddEntireCDButton")).ToString());
-                        cFormRef.FRMSongs_1024x768.bShowChangeCDCover = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "ChangeCDCoverButton")).ToString());
-                        cFormRef.FRMSongs_1024x768.bShowMoreByThisArtist = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "MoreByThisArtistButton")).ToString());
-                        cFormRef.FRMSongs_1024x768.bShowSortAlpha = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "SortAlphaButton")).ToString());
-                        cFormRef.FRMSongs_1024x768.bShowQueueCount = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "QueueCount")).ToString());
-                        cFormRef.FRMSongs_1024x768.bShowNowPlaying = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "NowPlaying")).ToString());
+                        cFormRef.FRMArtistSongs_1024x768.bShowSearch = Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "SearchButton"));
+                        cFormRef.FRMArtistSongs_1024x768.bShowTop10 = Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "Top10Button"));
+                        cFormRef.FRMArtistSongs_1024x768.bShowMenu = Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "MenuButton"));
+                        cFormRef.FRMArtistSongs_1024x768.bShowQueueCount = Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "QueueCount"));
+                        cFormRef.FRMArtistSongs_1024x768.bShowNowPlaying = Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "NowPlaying"));
+                        cFormRef.FRMSongs_1024x768.bShowAddEntireCD = Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "AddEntireCDButton"));
+                        cFormRef.FRMSongs_1024x768.bShowChangeCDCover = Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "ChangeCDCoverButton"));
+                        cFormRef.FRMSongs_1024x768.bShowMoreByThisArtist = Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "MoreByThisArtistButton"));
+                        cFormRef.FRMSongs_1024x768.bShowSortAlpha = Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "SortAlphaButton"));
+                        cFormRef.FRMSongs_1024x768.bShowQueueCount = Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "QueueCount"));
+                        cFormRef.FRMSongs_1024x768.bShowNowPlaying = Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "NowPlaying"));
                         // The Songs queue and now-playing checkboxes reflect the
                         // FRMArtistSongs_1024x768 copies of those flags. The FRMSongs_1024x768
                         // copies are set separately above.
@@ -138,12 +138,12 @@ namespace WMPRef
                         // The queue screen's move, remove and clear flags are stored and shown on
                         // the checkboxes below. Of these flags, only volume and playback reach a
                         // DecideToShow call in this method.
-                        cFormRef.FRMQueue_1024x768.bShowMoveUp = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Queue", "MoveUpButton")).ToString());
-                        cFormRef.FRMQueue_1024x768.bShowMoveDown = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Queue", "MoveDownButton")).ToString());
-                        cFormRef.FRMQueue_1024x768.bShowRemove = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Queue", "RemoveButton")).ToString());
-                        cFormRef.FRMQueue_1024x768.bShowClear = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Queue", "ClearButton")).ToString());
-                        cFormRef.FRMQueue_1024x768.bShowVolume = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Queue", "VolumeControls")).ToString());
-                        cFormRef.FRMQueue_1024x768.bShowPlayback = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Queue", "PlaybackControls")).ToString());
+                        cFormRef.FRMQueue_1024x768.bShowMoveUp = Gen.NullToTrue(Reg.ReadRegistrySubKey("Queue", "MoveUpButton"));
+                        cFormRef.FRMQueue_1024x768.bShowMoveDown = Gen.NullToTrue(Reg.ReadRegistrySubKey("Queue", "MoveDownButton"));
+                        cFormRef.FRMQueue_1024x768.bShowRemove = Gen.NullToTrue(Reg.ReadRegistrySubKey("Queue", "RemoveButton"));
+                        cFormRef.FRMQueue_1024x768.bShowClear = Gen.NullToTrue(Reg.ReadRegistrySubKey("Queue", "ClearButton"));
+                        cFormRef.FRMQueue_1024x768.bShowVolume = Gen.NullToTrue(Reg.ReadRegistrySubKey("Queue", "VolumeControls"));
+                        cFormRef.FRMQueue_1024x768.bShowPlayback = Gen.NullToTrue(Reg.ReadRegistrySubKey("Queue", "PlaybackControls"));
                         Gen.SetCheckBox(this.chkQueueMoveDown, this.lblQueueMoveDown, cFormRef.FRMQueue_1024x768.bShowMoveDown);
                         Gen.SetCheckBox(this.chkQueueMoveUp, this.lblQueueMoveUp, cFormRef.FRMQueue_1024x768.bShowMoveUp);
                         Gen.SetCheckBox(this.chkQueueRemove, this.lblQueueRemove, cFormRef.FRMQueue_1024x768.bShowRemove);
@@ -160,16 +160,16 @@ namespace WMPRef
                     {
                         // The history screen stores two flags, but only the clear button's
                         // visibility is applied here.
-                        cFormRef.FRMHistory_1024x768.bShowClear = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("History", "ClearButton")).ToString());
-                        cFormRef.FRMHistory_1024x768.bShowNowPlaying = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("History", "NowPlaying")).ToString());
+                        cFormRef.FRMHistory_1024x768.bShowClear = Gen.NullToTrue(Reg.ReadRegistrySubKey("History", "ClearButton"));
+                        cFormRef.FRMHistory_1024x768.bShowNowPlaying = Gen.NullToTrue(Reg.ReadRegistrySubKey("History", "NowPlaying"));
                         Gen.SetCheckBox(this.chkHistoryClear, this.lblHistoryClear, cFormRef.FRMHistory_1024x768.bShowClear);
                         Gen.SetCheckBox(this.chkHistoryNowPlaying, this.lblHistoryNowPlaying, cFormRef.FRMHistory_1024x768.bShowNowPlaying);
                         Gen.DecideToShow(cFormRef.FRMHistory_1024x768.lblClear, cFormRef.FRMHistory_1024x768.bShowClear);
                     }
                     else if (str == "7")
                     {
-                        cFormRef.FRMTop10_1024x768.bShowMenu = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Top10", "MenuButton")).ToString());
-                        cFormRef.FRMTop10_1024x768.bShowQueueCount = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Top10", "QueueCount")).ToString());
+                        cFormRef.FRMTop10_1024x768.bShowMenu = Gen.NullToTrue(Reg.ReadRegistrySubKey("Top10", "MenuButton"));
+                        cFormRef.FRMTop10_1024x768.bShowQueueCount = Gen.NullToTrue(Reg.ReadRegistrySubKey("Top10", "QueueCount"));
                         Gen.SetCheckBox(this.chkTop10Menu, this.lblTop10Menu, cFormRef.FRMTop10_1024x768.bShowMenu);
                         Gen.SetCheckBox(this.chkTop10Queue, this.lblTop10Queue, cFormRef.FRMTop10_1024x768.bShowQueueCount);
                         Gen.DecideToShow(cFormRef.FRMTop10_1024x768.lblMenu, cFormRef.FRMTop10_1024x768.bShowMenu);
@@ -179,14 +179,14 @@ namespace WMPRef
                     {
                         // On the now-playing screen the menu flag is named bShowMenuButton, not
                         // bShowMenu as on the other screens.
-                        cFormRef.FRMNowPlaying_1024x768.bShowMenuButton = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "MenuButton")).ToString());
-                        cFormRef.FRMNowPlaying_1024x768.bShowQueueCount = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "QueueCount")).ToString());
-                        cFormRef.FRMNowPlaying_1024x768.bShowTop10 = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "Top10Button")).ToString());
-                        cFormRef.FRMNowPlaying_1024x768.bShowVisualizations = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "VisualizationsButton")).ToString());
-                        cFormRef.FRMNowPlaying_1024x768.bShowFullScreen = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "FullScreenButton")).ToString());
-                        cFormRef.FRMNowPlaying_1024x768.bShowPlayback = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "PlaybackControls")).ToString());
-                        cFormRef.FRMNowPlaying_1024x768.bShowVolume = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "VolumeControls")).ToString());
-                        cFormRef.FRMNowPlaying_1024x768.bShowComingUp = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "ComingUp")).ToString());
+                        cFormRef.FRMNowPlaying_1024x768.bShowMenuButton = Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "MenuButton"));
+                        cFormRef.FRMNowPlaying_1024x768.bShowQueueCount = Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "QueueCount"));
+                        cFormRef.FRMNowPlaying_1024x768.bShowTop10 = Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "Top10Button"));
+                        cFormRef.FRMNowPlaying_1024x768.bShowVisualizations = Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "VisualizationsButton"));
+                        cFormRef.FRMNowPlaying_1024x768.bShowFullScreen = Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "FullScreenButton"));
+                        cFormRef.FRMNowPlaying_1024x768.bShowPlayback = Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "PlaybackControls"));
+                        cFormRef.FRMNowPlaying_1024x768.bShowVolume = Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "VolumeControls"));
+                        cFormRef.FRMNowPlaying_1024x768.bShowComingUp = Gen.NullToTrue(Reg.ReadRegistrySubKey("NowPlaying", "ComingUp"));
                         Gen.SetCheckBox(this.chkNowPlayingMenu, this.lblNowPlayingMenu, cFormRef.FRMNowPlaying_1024x768.bShowMenuButton);
                         Gen.SetCheckBox(this.chkNowPlayingQueue, this.lblNowPlayingQueue, cFormRef.FRMNowPlaying_1024x768.bShowQueueCount);
                         Gen.SetCheckBox(this.chkNowPlayingTop10, this.lblNowPlayingTop10, cFormRef.FRMNowPlaying_1024x768.bShowTop10);
@@ -210,10 +210,10 @@ namespace WMPRef
                     {
                         // The confirm screen reads from the "YouHaveSelected" section, not a
                         // section named after the form.
-                        cFormRef.FRMConfirm_1024x768.bShowQueueCount = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("YouHaveSelected", "QueueCount")).ToString());
-                        cFormRef.FRMConfirm_1024x768.bShowViewEditSong = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("YouHaveSelected", "ViewEditSong")).ToString());
-                        cFormRef.FRMConfirm_1024x768.bShowPlayNext = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("YouHaveSelected", "PlayNext")).ToString());
-                        cFormRef.FRMConfirm_1024x768.bShowPlayNow = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("YouHaveSelected", "PlayNow")).ToString());
+                        cFormRef.FRMConfirm_1024x768.bShowQueueCount = Gen.NullToTrue(Reg.ReadRegistrySubKey("YouHaveSelected", "QueueCount"));
+                        cFormRef.FRMConfirm_1024x768.bShowViewEditSong = Gen.NullToTrue(Reg.ReadRegistrySubKey("YouHaveSelected", "ViewEditSong"));
+                        cFormRef.FRMConfirm_1024x768.bShowPlayNext = Gen.NullToTrue(Reg.ReadRegistrySubKey("YouHaveSelected", "PlayNext"));
+                        cFormRef.FRMConfirm_1024x768.bShowPlayNow = Gen.NullToTrue(Reg.ReadRegistrySubKey("YouHaveSelected", "PlayNow"));
                         Gen.SetCheckBox(this.chkConfirmQueueCount, this.lblConfirmQueueCount, cFormRef.FRMConfirm_1024x768.bShowQueueCount);
                         Gen.SetCheckBox(this.chkConfirmViewEditSong, this.lblConfirmViewEditSong, cFormRef.FRMConfirm_1024x768.bShowViewEditSong);
                         Gen.SetCheckBox(this.chkConfirmPlayNext, this.lblConfirmPlayNext, cFormRef.FRMConfirm_1024x768.bShowPlayNext);
@@ -229,19 +229,19 @@ namespace WMPRef
                 {
                     // The main menu reads its flags from the "MainMenu" section. Stored names do
                     // not always match field names: BrowseCDsButton feeds bShowBrowseCDCovers.
-                    cFormRef.FRMMain_1024x768.bShowMusicLibrary = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "MusicLibraryButton")).ToString());
-                    cFormRef.FRMMain_1024x768.bShowOptions = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "OptionsButton")).ToString());
-                    cFormRef.FRMMain_1024x768.bShowBrowseArtists = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "BrowseArtistsButton")).ToString());
-                    cFormRef.FRMMain_1024x768.bShowBrowseCDCovers = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "BrowseCDsButton")).ToString());
-                    cFormRef.FRMMain_1024x768.bShowQueue = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "QueueButton")).ToString());
-                    cFormRef.FRMMain_1024x768.bShowSearch = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "SearchButton")).ToString());
-                    cFormRef.FRMMain_1024x768.bShowHistory = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "HistoryButton")).ToString());
-                    cFormRef.FRMMain_1024x768.bShowRandom = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "RandomButton")).ToString());
-                    cFormRef.FRMMain_1024x768.bShowVolume = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "VolumeControls")).ToString());
-                    cFormRef.FRMMain_1024x768.bShowPlayback = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "PlaybackControls")).ToString());
-                    cFormRef.FRMMain_1024x768.bShowNowPlaying = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "NowPlaying")).ToString());
-                    cFormRef.FRMMain_1024x768.bShowPowerOff = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "PowerOffButton")).ToString());
-                    cFormRef.FRMMain_1024x768.bShowMinimize = bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "MinimizeButton")).ToString());
+                    cFormRef.FRMMain_1024x768.bShowMusicLibrary = Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "MusicLibraryButton"));
+                    cFormRef.FRMMain_1024x768.bShowOptions = Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "OptionsButton"));
+                    cFormRef.FRMMain_1024x768.bShowBrowseArtists = Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "BrowseArtistsButton"));
+                    cFormRef.FRMMain_1024x768.bShowBrowseCDCovers = Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "BrowseCDsButton"));
+                    cFormRef.FRMMain_1024x768.bShowQueue = Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "QueueButton"));
+                    cFormRef.FRMMain_1024x768.bShowSearch = Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "SearchButton"));
+                    cFormRef.FRMMain_1024x768.bShowHistory = Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "HistoryButton"));
+                    cFormRef.FRMMain_1024x768.bShowRandom = Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "RandomButton"));
+                    cFormRef.FRMMain_1024x768.bShowVolume = Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "VolumeControls"));
+                    cFormRef.FRMMain_1024x768.bShowPlayback = Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "PlaybackControls"));
+                    cFormRef.FRMMain_1024x768.bShowNowPlaying = Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "NowPlaying"));
+                    cFormRef.FRMMain_1024x768.bShowPowerOff = Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "PowerOffButton"));
+                    cFormRef.FRMMain_1024x768.bShowMinimize = Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "MinimizeButton"));
                     // The options word is read as a string, not parsed as a bool. The result of
                     // NullToString is trimmed below, so a null here would throw there.
                     cFormRef.FRMMain_1024x768.OptionsWord = Gen.NullToString(Reg.ReadRegistrySubKey("MainMenu", "OptionsWord"));

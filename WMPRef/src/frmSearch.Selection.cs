@@ -14,7 +14,7 @@ namespace WMPRef
 			// The secret word is checked only when the OptionsButton setting parses to false;
 			// bool.Parse accepts only "True" or "False" in any letter case and throws on anything
 			// else.
-			if (!bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "OptionsButton")).ToString()))	//don't allow options to be opened
+			if (!Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "OptionsButton")))	//don't allow options to be opened
 			{
 				// A blank word is replaced with the built-in default and stored back on the main
 				// form, so an empty search box can never match it.

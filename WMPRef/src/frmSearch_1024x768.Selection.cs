@@ -227,7 +227,7 @@ namespace WMPRef
             // The options word is checked only when the stored OptionsButton value parses to
             // false. bool.Parse throws on any text other than true or false, whatever the letter
             // case.
-            if (!bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "OptionsButton")).ToString()))
+            if (!Gen.NullToTrue(Reg.ReadRegistrySubKey("MainMenu", "OptionsButton")))
             {
                 // A blank or whitespace-only word falls back to the built-in word, so an empty
                 // search box can never open options.

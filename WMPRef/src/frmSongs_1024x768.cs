@@ -1356,7 +1356,7 @@ namespace WMPRef
                     lblAddAll.Visible = false;
                 }
 
-                if (bool.Parse(Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "SortAlphaButton")).ToString()))
+                if (Gen.NullToTrue(Reg.ReadRegistrySubKey("Songs", "SortAlphaButton")))
                 {
                     lblSort.Visible = true;
                 }
