@@ -791,7 +791,7 @@ namespace WMPRef
 		private void lblAudioVideo_MouseEnter(object sender, EventArgs e) {
 			// lblSearchFor holds "1", "2" or "3" and picks the key colours: in "1" this key is
 			// green, in "2" and "3" it is blue. Any other value leaves the key as it is.
-			switch (lblSearchFor.Text.ToString())
+			switch (lblSearchFor.Text)
 			{
 				case "1":
 					pnlAudioVideo.BackgroundImage = cFormRef.FRMImages.lblKeyGreenWide2.Image;
@@ -811,7 +811,7 @@ namespace WMPRef
 		private void lblAudioVideo_MouseLeave(object sender, EventArgs e) {
 			// The non-hover images here must match the colour scheme chosen in MouseEnter for the
 			// same lblSearchFor value.
-			switch (lblSearchFor.Text.ToString())
+			switch (lblSearchFor.Text)
 			{
 				case "1":
 					pnlAudioVideo.BackgroundImage = cFormRef.FRMImages.lblKeyGreenWide.Image;
@@ -839,7 +839,7 @@ namespace WMPRef
 		private void lblAudio_MouseEnter(object sender, EventArgs e) {
 			// In "2" this key is green, and in "1" and "3" it is blue. This is the reverse of the
 			// audio/video key for "1" and "2".
-			switch (lblSearchFor.Text.ToString())
+			switch (lblSearchFor.Text)
 			{
 				case "1":
 					pnlAudio.BackgroundImage = cFormRef.FRMImages.lblKeyBlueWide2.Image;
@@ -859,7 +859,7 @@ namespace WMPRef
 		private void lblAudio_MouseLeave(object sender, EventArgs e) {
 			// The non-hover images here must match the colour scheme chosen in MouseEnter for the
 			// same lblSearchFor value.
-			switch (lblSearchFor.Text.ToString())
+			switch (lblSearchFor.Text)
 			{
 				case "1":
 					pnlAudio.BackgroundImage = cFormRef.FRMImages.lblKeyBlueWide.Image;

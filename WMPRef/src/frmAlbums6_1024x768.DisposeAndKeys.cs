@@ -31,7 +31,7 @@ namespace WMPRef
 			// lblSearchFor holds the mode: "1" audio and video, "2" audio, "3" video. In modes 1
 			// and 2 the video key takes the blue hover image; in mode 3 it is the selected key and
 			// takes the green one. Any other value leaves it unchanged.
-			string switchExpr1637 = this.lblSearchFor.Text.ToString();
+			string switchExpr1637 = this.lblSearchFor.Text;
 			switch (switchExpr1637)
             {
 				case "1":
@@ -49,7 +49,7 @@ namespace WMPRef
 		void lblVideo_MouseLeave(object sender, EventArgs e)
         {
 			// Restores the resting image for the current mode, undoing the hover.
-			string switchExpr1638 = this.lblSearchFor.Text.ToString();
+			string switchExpr1638 = this.lblSearchFor.Text;
 			switch (switchExpr1638)
             {
 				case "1":
@@ -149,7 +149,7 @@ namespace WMPRef
 		/// </summary>
 		public void UpdateSearchForButtons()
         {
-			string switchExpr1639 = this.lblSearchFor.Text.ToString();
+			string switchExpr1639 = this.lblSearchFor.Text;
 			switch (switchExpr1639)
             {
 				case "1":

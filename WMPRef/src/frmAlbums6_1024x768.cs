@@ -131,54 +131,54 @@ namespace WMPRef
                                 // cover Tag, 2 is the artist, 3 is the text shown in the title
                                 // label, and 4 goes into the artist label Tag.
                                 sAlbum = lstAlbums.Items[tempIndex].Text;
-                                sAlbumID = lstAlbums.Items[tempIndex].SubItems[1].Text.ToString();
-                                sArtist = lstAlbums.Items[tempIndex].SubItems[2].Text.ToString();
-                                sGenre = lstAlbums.Items[tempIndex].SubItems[3].Text.ToString();
-                                sAlbum = lstAlbums.Items[tempIndex].SubItems[4].Text.ToString();
+                                sAlbumID = lstAlbums.Items[tempIndex].SubItems[1].Text;
+                                sArtist = lstAlbums.Items[tempIndex].SubItems[2].Text;
+                                sGenre = lstAlbums.Items[tempIndex].SubItems[3].Text;
+                                sAlbum = lstAlbums.Items[tempIndex].SubItems[4].Text;
                             }
                             else
                             {
                                 sAlbum = lstAlbums2.Items[tempIndex].Text;
-                                sAlbumID = lstAlbums2.Items[tempIndex].SubItems[1].Text.ToString();
-                                sArtist = lstAlbums2.Items[tempIndex].SubItems[2].Text.ToString();
-                                sGenre = lstAlbums2.Items[tempIndex].SubItems[3].Text.ToString();
-                                sAlbum = lstAlbums2.Items[tempIndex].SubItems[4].Text.ToString();
+                                sAlbumID = lstAlbums2.Items[tempIndex].SubItems[1].Text;
+                                sArtist = lstAlbums2.Items[tempIndex].SubItems[2].Text;
+                                sGenre = lstAlbums2.Items[tempIndex].SubItems[3].Text;
+                                sAlbum = lstAlbums2.Items[tempIndex].SubItems[4].Text;
                             }
                             break;
                         case "2":
                             if (cGlobals.CompilationSingles)
                             {
                                 sAlbum = lstAlbumsAudio.Items[tempIndex].Text;
-                                sAlbumID = lstAlbumsAudio.Items[tempIndex].SubItems[1].Text.ToString();
-                                sArtist = lstAlbumsAudio.Items[tempIndex].SubItems[2].Text.ToString();
-                                sGenre = lstAlbumsAudio.Items[tempIndex].SubItems[3].Text.ToString();
-                                sAlbum = lstAlbumsAudio.Items[tempIndex].SubItems[4].Text.ToString();
+                                sAlbumID = lstAlbumsAudio.Items[tempIndex].SubItems[1].Text;
+                                sArtist = lstAlbumsAudio.Items[tempIndex].SubItems[2].Text;
+                                sGenre = lstAlbumsAudio.Items[tempIndex].SubItems[3].Text;
+                                sAlbum = lstAlbumsAudio.Items[tempIndex].SubItems[4].Text;
                             }
                             else
                             {
                                 sAlbum = lstAlbumsAudio2.Items[tempIndex].Text;
-                                sAlbumID = lstAlbumsAudio2.Items[tempIndex].SubItems[1].Text.ToString();
-                                sArtist = lstAlbumsAudio2.Items[tempIndex].SubItems[2].Text.ToString();
-                                sGenre = lstAlbumsAudio2.Items[tempIndex].SubItems[3].Text.ToString();
-                                sAlbum = lstAlbumsAudio2.Items[tempIndex].SubItems[4].Text.ToString();
+                                sAlbumID = lstAlbumsAudio2.Items[tempIndex].SubItems[1].Text;
+                                sArtist = lstAlbumsAudio2.Items[tempIndex].SubItems[2].Text;
+                                sGenre = lstAlbumsAudio2.Items[tempIndex].SubItems[3].Text;
+                                sAlbum = lstAlbumsAudio2.Items[tempIndex].SubItems[4].Text;
                             }
                             break;
                         case "3":
                             if (cGlobals.CompilationSingles)
                             {
                                 sAlbum = lstAlbumsVideo.Items[tempIndex].Text;
-                                sAlbumID = lstAlbumsVideo.Items[tempIndex].SubItems[1].Text.ToString();
-                                sArtist = lstAlbumsVideo.Items[tempIndex].SubItems[2].Text.ToString();
-                                sGenre = lstAlbumsVideo.Items[tempIndex].SubItems[3].Text.ToString();
-                                sAlbum = lstAlbumsVideo.Items[tempIndex].SubItems[4].Text.ToString();
+                                sAlbumID = lstAlbumsVideo.Items[tempIndex].SubItems[1].Text;
+                                sArtist = lstAlbumsVideo.Items[tempIndex].SubItems[2].Text;
+                                sGenre = lstAlbumsVideo.Items[tempIndex].SubItems[3].Text;
+                                sAlbum = lstAlbumsVideo.Items[tempIndex].SubItems[4].Text;
                             }
                             else
                             {
                                 sAlbum = lstAlbumsVideo2.Items[tempIndex].Text;
-                                sAlbumID = lstAlbumsVideo2.Items[tempIndex].SubItems[1].Text.ToString();
-                                sArtist = lstAlbumsVideo2.Items[tempIndex].SubItems[2].Text.ToString();
-                                sGenre = lstAlbumsVideo2.Items[tempIndex].SubItems[3].Text.ToString();
-                                sAlbum = lstAlbumsVideo2.Items[tempIndex].SubItems[4].Text.ToString();
+                                sAlbumID = lstAlbumsVideo2.Items[tempIndex].SubItems[1].Text;
+                                sArtist = lstAlbumsVideo2.Items[tempIndex].SubItems[2].Text;
+                                sGenre = lstAlbumsVideo2.Items[tempIndex].SubItems[3].Text;
+                                sAlbum = lstAlbumsVideo2.Items[tempIndex].SubItems[4].Text;
                             }
                             break;
                     }

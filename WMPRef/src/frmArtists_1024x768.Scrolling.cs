@@ -43,7 +43,7 @@ namespace WMPRef
 				{
 					for (int i = 1; i <= nArtistPanels; i++)
 					{
-						string sArtist = this.lstArtists.Items[Index + i - 2].SubItems[1].Text.ToString();
+						string sArtist = this.lstArtists.Items[Index + i - 2].SubItems[1].Text;
 						try
 						{
 							switch (i)
@@ -233,7 +233,7 @@ namespace WMPRef
 				{
 					for (int i = 1; i <= nArtistPanels2; i++)
 					{
-						string sArtist = this.lstArtists.Items[Index + i - 2].SubItems[1].Text.ToString();
+						string sArtist = this.lstArtists.Items[Index + i - 2].SubItems[1].Text;
 						try
 						{
 							switch (i)

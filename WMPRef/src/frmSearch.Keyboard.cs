@@ -1213,7 +1213,7 @@ namespace WMPRef
 			// Green marks the button for the active mode and blue the other, so the hover image
 			// depends on lblSearchFor. Any value other than "1", "2" or "3" leaves the image and
 			// colour unchanged.
-			switch (lblSearchFor.Text.ToString())
+			switch (lblSearchFor.Text)
 			{
 		
 				case "1":
@@ -1235,7 +1235,7 @@ namespace WMPRef
 		{
 			// Must mirror the enter cases one for one. Each hover image here maps back to its
 			// plain version with LemonChiffon text.
-			switch (lblSearchFor.Text.ToString())
+			switch (lblSearchFor.Text)
 			{
 			
 				case "1":
@@ -1275,7 +1275,7 @@ namespace WMPRef
 		private void lblArtist_MouseEnter(object sender, System.EventArgs e)
 		{
 			// Mirror of the title button: green when artist ("2") is active, blue for "1" and "3".
-			switch (lblSearchFor.Text.ToString())
+			switch (lblSearchFor.Text)
 			{
 				
 				case "1":

@@ -8,7 +8,7 @@ namespace WMPRef
 		private void Scroll(int nCurrPage)
 		{
 			// Any value other than "1", "2" or "3" changes no page.
-			switch (lblSearchFor.Text.ToString())
+			switch (lblSearchFor.Text)
 			{
 				case "1":
 

@@ -30,7 +30,7 @@ namespace WMPRef
 			string current_genre = "";
 			// The mode is read once, so it stays fixed for the whole fill even if the label
 			// changes later.
-			string strSearchOpt = lblSearchFor.Text.ToString();
+			string strSearchOpt = lblSearchFor.Text;
 			cGenericRoutines objSrh = new cGenericRoutines();
 			
 			// Paging restarts at the first page on every refill, matching the "Displaying 1-8"
@@ -52,12 +52,12 @@ namespace WMPRef
                 current_file = lstSongsAlpha.Items[i].Text;
 				// The list must keep this column order: 1 album ID, 2 album, 3 artist, 4 track
 				// count, 5 label, 6 genre. The item text is read as the file.
-				current_album_ID = lstSongsAlpha.Items[i].SubItems[1].Text.ToString();
-				current_album = lstSongsAlpha.Items[i].SubItems[2].Text.ToString();
-				current_artist = lstSongsAlpha.Items[i].SubItems[3].Text.ToString();
-                current_tracks = lstSongsAlpha.Items[i].SubItems[4].Text.ToString();
-                current_label = lstSongsAlpha.Items[i].SubItems[5].Text.ToString();
-                current_genre = lstSongsAlpha.Items[i].SubItems[6].Text.ToString();
+				current_album_ID = lstSongsAlpha.Items[i].SubItems[1].Text;
+				current_album = lstSongsAlpha.Items[i].SubItems[2].Text;
+				current_artist = lstSongsAlpha.Items[i].SubItems[3].Text;
+                current_tracks = lstSongsAlpha.Items[i].SubItems[4].Text;
+                current_label = lstSongsAlpha.Items[i].SubItems[5].Text;
+                current_genre = lstSongsAlpha.Items[i].SubItems[6].Text;
 				
 				//Create the verb we are using in the strings
                 if (current_tracks == "1")

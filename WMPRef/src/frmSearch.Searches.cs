@@ -19,7 +19,7 @@ namespace WMPRef
     /// </summary>
     private void lblArtist_MouseLeave(System.Object sender, System.EventArgs e)
     {
-      switch (lblSearchFor.Text.ToString()) {
+      switch (lblSearchFor.Text) {
         case "1": {
             lblArtist.Image = cFormRef.FRMImages.lblButtonBlue.Image;
             lblArtist.ForeColor = Color.LemonChiffon;
@@ -63,7 +63,7 @@ namespace WMPRef
     /// </summary>
     private void lblCDTitle_MouseEnter(System.Object sender, System.EventArgs e)
     {
-      switch (lblSearchFor.Text.ToString()) {
+      switch (lblSearchFor.Text) {
         case "1": {
             lblCDTitle.Image = cFormRef.FRMImages.lblButtonBlue2.Image;
             lblCDTitle.ForeColor = Color.Navy;
@@ -84,7 +84,7 @@ namespace WMPRef
 
     private void lblCDTitle_MouseLeave(System.Object sender, System.EventArgs e)
     {
-      switch (lblSearchFor.Text.ToString()) {
+      switch (lblSearchFor.Text) {
         case "1": {
             lblCDTitle.Image = cFormRef.FRMImages.lblButtonBlue.Image;
             lblCDTitle.ForeColor = Color.LemonChiffon;
@@ -114,7 +114,7 @@ namespace WMPRef
     /// </summary>
     public void UpdateSearchForButtons()
     {
-      switch (lblSearchFor.Text.ToString()) {
+      switch (lblSearchFor.Text) {
         case "1": {
             lblTitle.Image = cFormRef.FRMImages.lblButtonGreen.Image;
             lblTitle.ForeColor = Color.LemonChiffon;
@@ -274,7 +274,7 @@ namespace WMPRef
       cMusicLibrary objML = new cMusicLibrary();
       string strSearch = "";
 
-      strSearch = txtSearch.Text.ToString();
+      strSearch = txtSearch.Text;
 
       OleDbDataReader dtSongRS = GetMatchingSongTitles(strSearch);
 
@@ -340,7 +340,7 @@ namespace WMPRef
       cMusicLibrary objML = new cMusicLibrary();
       string strSearch = "";
 
-      strSearch = txtSearch.Text.ToString();
+      strSearch = txtSearch.Text;
 
       OleDbDataReader dtSongRS = GetMatchingCDs(strSearch);
 
@@ -408,7 +408,7 @@ namespace WMPRef
       cMusicLibrary objML = new cMusicLibrary();
       string strSearch = "";
 
-      strSearch = txtSearch.Text.ToString();
+      strSearch = txtSearch.Text;
 
       OleDbDataReader dtSongRS = GetMatchingArtists(strSearch);
 
@@ -497,7 +497,7 @@ namespace WMPRef
     /// </summary>
     public void AlignSearchLabels()
     {
-      string sMode = lblSearchFor.Text.ToString();
+      string sMode = lblSearchFor.Text;
       switch (sMode) {
         case "2": {
             lblArtistTitle1.Left = 1;

@@ -34,7 +34,7 @@ namespace WMPRef
 			}
 
 			// Mode 1 is songs, 2 artists, 3 albums; any other value runs a song search.
-			switch (lblSearchFor.Text.ToString())
+			switch (lblSearchFor.Text)
 			{
 				case "1":
 					DoTitleSearch();
@@ -53,7 +53,7 @@ namespace WMPRef
 
 		private void TitleButtonClick(int CurrIndex)
 		{
-			string SearchFor = lblSearchFor.Text.ToString();
+			string SearchFor = lblSearchFor.Text;
 			// Unlike DoSearch, a mode other than 1, 2 or 3 selects nothing.
 			switch (SearchFor)
 			{
@@ -84,57 +84,57 @@ namespace WMPRef
 			{
 				case 1:
 					URL = picArtist1.Tag.ToString();
-					SongTitle = lblArtistTitle1.Text.ToString();
-					Artist = lblArtistArtist1.Text.ToString();
+					SongTitle = lblArtistTitle1.Text;
+					Artist = lblArtistArtist1.Text;
 					AlbumName = pnlTitle1.Tag.ToString();
 					Duration = lblArtistTitle1.Tag.ToString();
 					break;
 				case 2:
 					URL = picArtist2.Tag.ToString();
-					SongTitle = lblArtistTitle2.Text.ToString();
-					Artist = lblArtistArtist2.Text.ToString();
+					SongTitle = lblArtistTitle2.Text;
+					Artist = lblArtistArtist2.Text;
 					AlbumName = pnlTitle2.Tag.ToString();
 					Duration = lblArtistTitle2.Tag.ToString();
 					break;
 				case 3:
 					URL = picArtist3.Tag.ToString();
-					SongTitle = lblArtistTitle3.Text.ToString();
-					Artist = lblArtistArtist3.Text.ToString();
+					SongTitle = lblArtistTitle3.Text;
+					Artist = lblArtistArtist3.Text;
 					AlbumName = pnlTitle3.Tag.ToString();
 					Duration = lblArtistTitle3.Tag.ToString();
 					break;
 				case 4:
 					URL = picArtist4.Tag.ToString();
-					SongTitle = lblArtistTitle4.Text.ToString();
-					Artist = lblArtistArtist4.Text.ToString();
+					SongTitle = lblArtistTitle4.Text;
+					Artist = lblArtistArtist4.Text;
 					AlbumName = pnlTitle4.Tag.ToString();
 					Duration = lblArtistTitle4.Tag.ToString();
 					break;
 				case 5:
 					URL = picArtist5.Tag.ToString();
-					SongTitle = lblArtistTitle5.Text.ToString();
-					Artist = lblArtistArtist5.Text.ToString();
+					SongTitle = lblArtistTitle5.Text;
+					Artist = lblArtistArtist5.Text;
 					AlbumName = pnlTitle5.Tag.ToString();
 					Duration = lblArtistTitle5.Tag.ToString();
 					break;
 				case 6:
 					URL = picArtist6.Tag.ToString();
-					SongTitle = lblArtistTitle6.Text.ToString();
-					Artist = lblArtistArtist6.Text.ToString();
+					SongTitle = lblArtistTitle6.Text;
+					Artist = lblArtistArtist6.Text;
 					AlbumName = pnlTitle6.Tag.ToString();
 					Duration = lblArtistTitle6.Tag.ToString();
 					break;
 				case 7:
 					URL = picArtist7.Tag.ToString();
-					SongTitle = lblArtistTitle7.Text.ToString();
-					Artist = lblArtistArtist7.Text.ToString();
+					SongTitle = lblArtistTitle7.Text;
+					Artist = lblArtistArtist7.Text;
 					AlbumName = pnlTitle7.Tag.ToString();
 					Duration = lblArtistTitle7.Tag.ToString();
 					break;
 				case 8:
 					URL = picArtist8.Tag.ToString();
-					SongTitle = lblArtistTitle8.Text.ToString();
-					Artist = lblArtistArtist8.Text.ToString();
+					SongTitle = lblArtistTitle8.Text;
+					Artist = lblArtistArtist8.Text;
 					AlbumName = pnlTitle8.Tag.ToString();
 					Duration = lblArtistTitle8.Tag.ToString();
 					break;
@@ -154,28 +154,28 @@ namespace WMPRef
 			switch (CurrIndex)
 			{
 				case 1:
-					Artist = lblArtistTitle1.Text.ToString();
+					Artist = lblArtistTitle1.Text;
 					break;
 				case 2:
-					Artist = lblArtistTitle2.Text.ToString();
+					Artist = lblArtistTitle2.Text;
 					break;
 				case 3:
-					Artist = lblArtistTitle3.Text.ToString();
+					Artist = lblArtistTitle3.Text;
 					break;
 				case 4:
-					Artist = lblArtistTitle4.Text.ToString();
+					Artist = lblArtistTitle4.Text;
 					break;
 				case 5:
-					Artist = lblArtistTitle5.Text.ToString();
+					Artist = lblArtistTitle5.Text;
 					break;
 				case 6:
-					Artist = lblArtistTitle6.Text.ToString();
+					Artist = lblArtistTitle6.Text;
 					break;
 				case 7:
-					Artist = lblArtistTitle7.Text.ToString();
+					Artist = lblArtistTitle7.Text;
 					break;
 				case 8:
-					Artist = lblArtistTitle8.Text.ToString();
+					Artist = lblArtistTitle8.Text;
 					break;
 			}
 
@@ -212,49 +212,49 @@ namespace WMPRef
 			switch (CurrIndex)
 			{
 				case 1:
-					Artist = lblArtistArtist1.Text.ToString();
+					Artist = lblArtistArtist1.Text;
 					BandName = lblArtistArtist1.Tag.ToString();
 					Disc = pnlTitle1.Tag.ToString();
 					ArtistImage = picArtist1.Image;
 					break;
 				case 2:
-					Artist = lblArtistArtist2.Text.ToString();
+					Artist = lblArtistArtist2.Text;
 					BandName = lblArtistArtist2.Tag.ToString();
 					Disc = pnlTitle2.Tag.ToString();
 					ArtistImage = picArtist2.Image;
 					break;
 				case 3:
-					Artist = lblArtistArtist3.Text.ToString();
+					Artist = lblArtistArtist3.Text;
 					BandName = lblArtistArtist3.Tag.ToString();
 					Disc = pnlTitle3.Tag.ToString();
 					ArtistImage = picArtist3.Image;
 					break;
 				case 4:
-					Artist = lblArtistArtist4.Text.ToString();
+					Artist = lblArtistArtist4.Text;
 					BandName = lblArtistArtist4.Tag.ToString();
 					Disc = pnlTitle4.Tag.ToString();
 					ArtistImage = picArtist4.Image;
 					break;
 				case 5:
-					Artist = lblArtistArtist5.Text.ToString();
+					Artist = lblArtistArtist5.Text;
 					BandName = lblArtistArtist5.Tag.ToString();
 					Disc = pnlTitle5.Tag.ToString();
 					ArtistImage = picArtist5.Image;
 					break;
 				case 6:
-					Artist = lblArtistArtist6.Text.ToString();
+					Artist = lblArtistArtist6.Text;
 					BandName = lblArtistArtist6.Tag.ToString();
 					Disc = pnlTitle6.Tag.ToString();
 					ArtistImage = picArtist6.Image;
 					break;
 				case 7:
-					Artist = lblArtistArtist7.Text.ToString();
+					Artist = lblArtistArtist7.Text;
 					BandName = lblArtistArtist7.Tag.ToString();
 					Disc = pnlTitle7.Tag.ToString();
 					ArtistImage = picArtist7.Image;
 					break;
 				case 8:
-					Artist = lblArtistArtist8.Text.ToString();
+					Artist = lblArtistArtist8.Text;
 					BandName = lblArtistArtist8.Tag.ToString();
 					Disc = pnlTitle8.Tag.ToString();
 					ArtistImage = picArtist8.Image;
@@ -607,11 +607,11 @@ namespace WMPRef
 				{
 					// Song rows: column 1 file, 2 title, 3 artist, 4 album name, 6 duration;
 					// column 5 is not read.
-					URL = lstSongsAlpha.Items[StartIndex].SubItems[1].Text.ToString();
-					SongTitle = lstSongsAlpha.Items[StartIndex].SubItems[2].Text.ToString();
-					Artist = lstSongsAlpha.Items[StartIndex].SubItems[3].Text.ToString();
-					AlbumName = lstSongsAlpha.Items[StartIndex].SubItems[4].Text.ToString();
-					Duration = lstSongsAlpha.Items[StartIndex].SubItems[6].Text.ToString();
+					URL = lstSongsAlpha.Items[StartIndex].SubItems[1].Text;
+					SongTitle = lstSongsAlpha.Items[StartIndex].SubItems[2].Text;
+					Artist = lstSongsAlpha.Items[StartIndex].SubItems[3].Text;
+					AlbumName = lstSongsAlpha.Items[StartIndex].SubItems[4].Text;
+					Duration = lstSongsAlpha.Items[StartIndex].SubItems[6].Text;
 
 					switch (i)
 					{
@@ -733,8 +733,8 @@ namespace WMPRef
 				try
 				{
 					// Artist rows: column 3 artist name, column 4 song count.
-					Artist = lstSongsAlpha.Items[StartIndex].SubItems[3].Text.ToString();
-					SongCount = lstSongsAlpha.Items[StartIndex].SubItems[4].Text.ToString();
+					Artist = lstSongsAlpha.Items[StartIndex].SubItems[3].Text;
+					SongCount = lstSongsAlpha.Items[StartIndex].SubItems[4].Text;
 					// The count is compared as text: "1" gives "(1 Song)", anything else such as
 					// "12" gives "(12 Songs)".
 					if (SongCount == "1")
@@ -839,9 +839,9 @@ namespace WMPRef
 				{
 					// Album rows: column 1 cover key, 3 artist, 4 album name. The cover key takes
 					// the place of the artist in RenderAlbumCover and in the tag.
-					AlbumCover = lstSongsAlpha.Items[StartIndex].SubItems[1].Text.ToString();
-					Artist = lstSongsAlpha.Items[StartIndex].SubItems[3].Text.ToString();
-					AlbumName = lstSongsAlpha.Items[StartIndex].SubItems[4].Text.ToString();
+					AlbumCover = lstSongsAlpha.Items[StartIndex].SubItems[1].Text;
+					Artist = lstSongsAlpha.Items[StartIndex].SubItems[3].Text;
+					AlbumName = lstSongsAlpha.Items[StartIndex].SubItems[4].Text;
 					switch (i)
 					{
 						case 1:

@@ -41,10 +41,10 @@ namespace WMPRef
         try
         {
            tstrArtist=lstSongsAlpha.Items[tnFirst].Text;
-           strTitle=lstSongsAlpha.Items[tnFirst].SubItems[1].Text.ToString();
-           temp=lstSongsAlpha.Items[tnFirst].SubItems[2].Text.ToString();
-           strArtist=lstSongsAlpha.Items[tnFirst].SubItems[3].Text.ToString();
-           strNumSongs=lstSongsAlpha.Items[tnFirst].SubItems[4].Text.ToString();
+           strTitle=lstSongsAlpha.Items[tnFirst].SubItems[1].Text;
+           temp=lstSongsAlpha.Items[tnFirst].SubItems[2].Text;
+           strArtist=lstSongsAlpha.Items[tnFirst].SubItems[3].Text;
+           strNumSongs=lstSongsAlpha.Items[tnFirst].SubItems[4].Text;
 
            // The count is compared as text, so only exactly "1" gets the singular. For example,
            // "1" gives "(1 Song)" and "12" gives "(12 Songs)".
@@ -143,10 +143,10 @@ namespace WMPRef
         try
         {
            tstrArtist=lstSongsAlpha.Items[tnFirst].Text;
-           temp=lstSongsAlpha.Items[tnFirst].SubItems[1].Text.ToString();
-           strTitle=lstSongsAlpha.Items[tnFirst].SubItems[2].Text.ToString();
-           strArtist=lstSongsAlpha.Items[tnFirst].SubItems[3].Text.ToString();
-           strNumSongs=lstSongsAlpha.Items[tnFirst].SubItems[4].Text.ToString();
+           temp=lstSongsAlpha.Items[tnFirst].SubItems[1].Text;
+           strTitle=lstSongsAlpha.Items[tnFirst].SubItems[2].Text;
+           strArtist=lstSongsAlpha.Items[tnFirst].SubItems[3].Text;
+           strNumSongs=lstSongsAlpha.Items[tnFirst].SubItems[4].Text;
 
            switch (nLoop)
            {
@@ -279,12 +279,12 @@ namespace WMPRef
     private void Scroll(int nCurrPage)
     {
       // Scroll right for all three search types
-      switch (lblSearchBy.Text.ToString())
+      switch (lblSearchBy.Text)
       {
         case "1"   :  // song title
                       // Any lblSearchBy value other than "1", "2" or "3" falls through the switch,
                       // and neither the page nor the display changes.
-                      if (nCurrPage < int.Parse(lblMaxPage.Text.ToString()))
+                      if (nCurrPage < int.Parse(lblMaxPage.Text))
                       {
                         nCurrPage++;
                         // The label is updated before redrawing, so the next click reads the new
@@ -301,7 +301,7 @@ namespace WMPRef
                       }
                       break;
         case "2"   :  // artist name
-                      if (nCurrPage < int.Parse(lblMaxPage.Text.ToString()))
+                      if (nCurrPage < int.Parse(lblMaxPage.Text))
                       {
                         nCurrPage++;
                         lblCurrSongPage.Text = nCurrPage.ToString();
@@ -315,7 +315,7 @@ namespace WMPRef
                       }
                       break;
         case "3"   :  // cd title
-                      if (nCurrPage < int.Parse(lblMaxPage.Text.ToString()))
+                      if (nCurrPage < int.Parse(lblMaxPage.Text))
                       {
                         nCurrPage++;
                         lblCurrSongPage.Text = nCurrPage.ToString();
@@ -425,7 +425,7 @@ namespace WMPRef
     private void lblAudioVideo_MouseEnter(object sender, System.EventArgs e)
     {
       // Toogle image on search for panels
-      switch (lblSearchFor.Text.ToString())
+      switch (lblSearchFor.Text)
       {
         case "1"  :  pnlAudioVideo.BackgroundImage = cFormRef.FRMImages.lblKeyGreenWide2.Image;
                      lblAudioVideo.ForeColor = System.Drawing.Color.DarkGreen;
@@ -447,7 +447,7 @@ namespace WMPRef
     private void lblAudioVideo_MouseLeave(object sender, System.EventArgs e)
     {
       // Toogle image on search for panels
-      switch (lblSearchFor.Text.ToString())
+      switch (lblSearchFor.Text)
       {
         case "1"  :  pnlAudioVideo.BackgroundImage = cFormRef.FRMImages.lblKeyGreenWide.Image;
                      lblAudioVideo.ForeColor = System.Drawing.Color.LemonChiffon;
@@ -480,7 +480,7 @@ namespace WMPRef
     private void lblAudio_MouseEnter(object sender, System.EventArgs e)
     {
       // Toogle image on search for panels
-      switch (lblSearchFor.Text.ToString())
+      switch (lblSearchFor.Text)
       {
         case "1"  :  pnlAudio.BackgroundImage = cFormRef.FRMImages.lblKeyBlueWide2.Image;
                      lblAudio.ForeColor = System.Drawing.Color.Navy;
@@ -498,7 +498,7 @@ namespace WMPRef
     private void lblAudio_MouseLeave(object sender, System.EventArgs e)
     {
       // Toogle image on search for panels
-      switch (lblSearchFor.Text.ToString())
+      switch (lblSearchFor.Text)
       {
         case "1"  :  pnlAudio.BackgroundImage = cFormRef.FRMImages.lblKeyBlueWide.Image;
                      lblAudio.ForeColor = System.Drawing.Color.LemonChiffon;
@@ -531,7 +531,7 @@ namespace WMPRef
     private void lblVideo_MouseEnter(object sender, System.EventArgs e)
     {
       // Toogle image on search for panels
-      switch (lblSearchFor.Text.ToString())
+      switch (lblSearchFor.Text)
       {
         case "1"  :  pnlVideo.BackgroundImage = cFormRef.FRMImages.lblKeyBlueWide2.Image;
                      lblVideo.ForeColor = System.Drawing.Color.Navy;
@@ -549,7 +549,7 @@ namespace WMPRef
     private void lblVideo_MouseLeave(object sender, System.EventArgs e)
     {
       // Toogle image on search for panels
-      switch (lblSearchFor.Text.ToString())
+      switch (lblSearchFor.Text)
       {
         case "1"  :  pnlVideo.BackgroundImage = cFormRef.FRMImages.lblKeyBlueWide.Image;
                      lblVideo.ForeColor = System.Drawing.Color.LemonChiffon;

@@ -15,7 +15,7 @@ namespace WMPRef
         /// </summary>
         public void AlignSearchLabels()
         {
-            switch (lblSearchBy.Text.ToString())
+            switch (lblSearchBy.Text)
             {
                 case "1":
                 case "3":
@@ -113,7 +113,7 @@ namespace WMPRef
             string strSubTitle = "";
             string strAlbumSongCount = "";
             string strArtistId = "";
-            string strSearchBy = lblSearchBy.Text.ToString();
+            string strSearchBy = lblSearchBy.Text;
             // One helper instance draws every cover in this refresh.
             cGenericRoutines SubForm = new cGenericRoutines();
 
@@ -132,12 +132,12 @@ namespace WMPRef
                 // Subitem layout read by index: 1 album id, 2 title text, 3 searched-for text, 4
                 // song count, 5 artist id, 6 artist. Reordering the list columns changes what
                 // every tile shows.
-                strAlbumId = lstSongsAlpha.Items[i].SubItems[1].Text.ToString();
-                strAlbumPath = lstSongsAlpha.Items[i].SubItems[2].Text.ToString();
-                strSearchFor = lstSongsAlpha.Items[i].SubItems[3].Text.ToString();
-                strAlbumSongCount = lstSongsAlpha.Items[i].SubItems[4].Text.ToString();
-                strArtistId = lstSongsAlpha.Items[i].SubItems[5].Text.ToString();
-                string strArtist = lstSongsAlpha.Items[i].SubItems[6].Text.ToString();
+                strAlbumId = lstSongsAlpha.Items[i].SubItems[1].Text;
+                strAlbumPath = lstSongsAlpha.Items[i].SubItems[2].Text;
+                strSearchFor = lstSongsAlpha.Items[i].SubItems[3].Text;
+                strAlbumSongCount = lstSongsAlpha.Items[i].SubItems[4].Text;
+                strArtistId = lstSongsAlpha.Items[i].SubItems[5].Text;
+                string strArtist = lstSongsAlpha.Items[i].SubItems[6].Text;
                 // The count is compared as text, so only exactly "1" gets the singular. For
                 // example, "1" gives "(1 Song)", "12" gives "(12 Songs)" and "01" gives "(01
                 // Songs)".

@@ -145,7 +145,7 @@ namespace WMPRef
 		{
 			// The button for the active search-by mode hovers green, the others blue. Any value
 			// other than "1", "2" or "3" leaves the button unchanged.
-			switch (lblSearchBy.Text.ToString())
+			switch (lblSearchBy.Text)
 			{
 				case "1":
 					//existing search by
@@ -164,7 +164,7 @@ namespace WMPRef
 		{
 			// Restores the same image and colour that UpdateSearchByButtons sets for this mode, so
 			// hover never leaves a button looking active when it isn't.
-			switch (lblSearchBy.Text.ToString())
+			switch (lblSearchBy.Text)
 			{
 				case "1":
 					//existing search by
@@ -198,7 +198,7 @@ namespace WMPRef
 		
 		private void lblArtist_MouseEnter(object sender, System.EventArgs e)
 		{
-			switch (lblSearchBy.Text.ToString())
+			switch (lblSearchBy.Text)
 			{
 				case "1":
 					//existing search by
@@ -218,7 +218,7 @@ namespace WMPRef
 		
 		private void lblArtist_MouseLeave(object sender, System.EventArgs e)
 		{
-			switch (lblSearchBy.Text.ToString())
+			switch (lblSearchBy.Text)
 			{
 				case "1":
 					//existing search by
@@ -255,7 +255,7 @@ namespace WMPRef
 		
 		private void lblCDTitle_MouseEnter(object sender, System.EventArgs e)
 		{
-			switch (lblSearchBy.Text.ToString())
+			switch (lblSearchBy.Text)
 			{
 				case "1":
 				case "2":
@@ -272,7 +272,7 @@ namespace WMPRef
 		
 		private void lblCDTitle_MouseLeave(object sender, System.EventArgs e)
 		{
-			switch (lblSearchBy.Text.ToString())
+			switch (lblSearchBy.Text)
 			{
 				case "1":
 				case "2":
@@ -327,7 +327,7 @@ namespace WMPRef
 		
 		public void UpdateSearchByButtons()
 		{
-			switch (lblSearchBy.Text.ToString())
+			switch (lblSearchBy.Text)
 			{
 				case "1":
 					pnlSongTitle.BackgroundImage = cFormRef.FRMImages.lblKeyGreenWide.Image ;
@@ -542,7 +542,7 @@ namespace WMPRef
 		{
 			cMusicLibrary objMusicLibrary = new cMusicLibrary();
 			string strSearch = "";
-			strSearch = txtSearch.Text.ToString();
+			strSearch = txtSearch.Text;
 			OleDbDataReader objOleDbDataReader = GetMatchingSongTitles(strSearch);
 			string filename = "" ;
 			string title = "" ;
@@ -626,7 +626,7 @@ namespace WMPRef
 		{
 			cMusicLibrary objMusicLibrary = new cMusicLibrary();
 			string strSearch = "";
-			strSearch = txtSearch.Text.ToString();
+			strSearch = txtSearch.Text;
 			OleDbDataReader objOleDbDataReader = GetMatchingCDs(strSearch);
 			string filename = "" ;
 			string title = "" ;
@@ -706,7 +706,7 @@ namespace WMPRef
 		{
 			cMusicLibrary objMusicLibrary = new cMusicLibrary();
 			string strSearch = "";
-			strSearch = txtSearch.Text.ToString();
+			strSearch = txtSearch.Text;
 			OleDbDataReader objOleDbDataReader = GetMatchingArtists(strSearch);
 			string filename = "" ;
 			string title = "" ;

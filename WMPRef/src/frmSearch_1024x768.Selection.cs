@@ -250,7 +250,7 @@ namespace WMPRef
 
             // The search mode is kept as label text "1", "2" or "3". Any other value searches by
             // title.
-            switch (lblSearchBy.Text.ToString())
+            switch (lblSearchBy.Text)
             {
                 case "1":
                     DoTitleSearch(BlankOK);
@@ -274,7 +274,7 @@ namespace WMPRef
         /// </summary>
         void TitleButtonClick(int CurrIndex)
         {
-            switch (lblSearchBy.Text.ToString())
+            switch (lblSearchBy.Text)
             {
                 case "1":
                     SelectSongTitle(CurrIndex);
@@ -306,57 +306,57 @@ namespace WMPRef
             {
                 case 1:
                     SelectURL = picArtist1.Tag.ToString();
-                    SelectTitle = lblArtistTitle1.Text.ToString();
-                    SelectArtist = lblArtistArtist1.Text.ToString();
+                    SelectTitle = lblArtistTitle1.Text;
+                    SelectArtist = lblArtistArtist1.Text;
                     SelectAlbum = pnlTitle1.Tag.ToString();
                     SelectDuration = lblArtistTitle1.Tag.ToString();
                     break;
                 case 2:
                     SelectURL = picArtist2.Tag.ToString();
-                    SelectTitle = lblArtistTitle2.Text.ToString();
-                    SelectArtist = lblArtistArtist2.Text.ToString();
+                    SelectTitle = lblArtistTitle2.Text;
+                    SelectArtist = lblArtistArtist2.Text;
                     SelectAlbum = pnlTitle2.Tag.ToString();
                     SelectDuration = lblArtistTitle2.Tag.ToString();
                     break;
                 case 3:
                     SelectURL = picArtist3.Tag.ToString();
-                    SelectTitle = lblArtistTitle3.Text.ToString();
-                    SelectArtist = lblArtistArtist3.Text.ToString();
+                    SelectTitle = lblArtistTitle3.Text;
+                    SelectArtist = lblArtistArtist3.Text;
                     SelectAlbum = pnlTitle3.Tag.ToString();
                     SelectDuration = lblArtistTitle3.Tag.ToString();
                     break;
                 case 4:
                     SelectURL = picArtist4.Tag.ToString();
-                    SelectTitle = lblArtistTitle4.Text.ToString();
-                    SelectArtist = lblArtistArtist4.Text.ToString();
+                    SelectTitle = lblArtistTitle4.Text;
+                    SelectArtist = lblArtistArtist4.Text;
                     SelectAlbum = pnlTitle4.Tag.ToString();
                     SelectDuration = lblArtistTitle4.Tag.ToString();
                     break;
                 case 5:
                     SelectURL = picArtist5.Tag.ToString();
-                    SelectTitle = lblArtistTitle5.Text.ToString();
-                    SelectArtist = lblArtistArtist5.Text.ToString();
+                    SelectTitle = lblArtistTitle5.Text;
+                    SelectArtist = lblArtistArtist5.Text;
                     SelectAlbum = pnlTitle5.Tag.ToString();
                     SelectDuration = lblArtistTitle5.Tag.ToString();
                     break;
                 case 6:
                     SelectURL = picArtist6.Tag.ToString();
-                    SelectTitle = lblArtistTitle6.Text.ToString();
-                    SelectArtist = lblArtistArtist6.Text.ToString();
+                    SelectTitle = lblArtistTitle6.Text;
+                    SelectArtist = lblArtistArtist6.Text;
                     SelectAlbum = pnlTitle6.Tag.ToString();
                     SelectDuration = lblArtistTitle6.Tag.ToString();
                     break;
                 case 7:
                     SelectURL = picArtist7.Tag.ToString();
-                    SelectTitle = lblArtistTitle7.Text.ToString();
-                    SelectArtist = lblArtistArtist7.Text.ToString();
+                    SelectTitle = lblArtistTitle7.Text;
+                    SelectArtist = lblArtistArtist7.Text;
                     SelectAlbum = pnlTitle7.Tag.ToString();
                     SelectDuration = lblArtistTitle7.Tag.ToString();
                     break;
                 case 8:
                     SelectURL = picArtist8.Tag.ToString();
-                    SelectTitle = lblArtistTitle8.Text.ToString();
-                    SelectArtist = lblArtistArtist8.Text.ToString();
+                    SelectTitle = lblArtistTitle8.Text;
+                    SelectArtist = lblArtistArtist8.Text;
                     SelectAlbum = pnlTitle8.Tag.ToString();
                     SelectDuration = lblArtistTitle8.Tag.ToString();
                     break;
@@ -383,28 +383,28 @@ namespace WMPRef
             switch (CurrIndex)
             {
                 case 1:
-                    SelectArtist = lblArtistTitle1.Text.ToString();
+                    SelectArtist = lblArtistTitle1.Text;
                     break;
                 case 2:
-                    SelectArtist = lblArtistTitle2.Text.ToString();
+                    SelectArtist = lblArtistTitle2.Text;
                     break;
                 case 3:
-                    SelectArtist = lblArtistTitle3.Text.ToString();
+                    SelectArtist = lblArtistTitle3.Text;
                     break;
                 case 4:
-                    SelectArtist = lblArtistTitle4.Text.ToString();
+                    SelectArtist = lblArtistTitle4.Text;
                     break;
                 case 5:
-                    SelectArtist = lblArtistTitle5.Text.ToString();
+                    SelectArtist = lblArtistTitle5.Text;
                     break;
                 case 6:
-                    SelectArtist = lblArtistTitle6.Text.ToString();
+                    SelectArtist = lblArtistTitle6.Text;
                     break;
                 case 7:
-                    SelectArtist = lblArtistTitle7.Text.ToString();
+                    SelectArtist = lblArtistTitle7.Text;
                     break;
                 case 8:
-                    SelectArtist = lblArtistTitle8.Text.ToString();
+                    SelectArtist = lblArtistTitle8.Text;
                     break;
             }
             ShowArtistPage(SelectArtist);
@@ -447,49 +447,49 @@ namespace WMPRef
             switch (CurrIndex)
             {
                 case 1:
-                    SelectArtist = lblArtistArtist1.Text.ToString();
+                    SelectArtist = lblArtistArtist1.Text;
                     SelectBand = lblArtistArtist1.Tag.ToString();
                     SelectAlbum = pnlTitle1.Tag.ToString();
                     tcdImage = picArtist1.Image;
                     break;
                 case 2:
-                    SelectArtist = lblArtistArtist2.Text.ToString();
+                    SelectArtist = lblArtistArtist2.Text;
                     SelectBand = lblArtistArtist2.Tag.ToString();
                     SelectAlbum = pnlTitle2.Tag.ToString();
                     tcdImage = picArtist2.Image;
                     break;
                 case 3:
-                    SelectArtist = lblArtistArtist3.Text.ToString();
+                    SelectArtist = lblArtistArtist3.Text;
                     SelectBand = lblArtistArtist3.Tag.ToString();
                     SelectAlbum = pnlTitle3.Tag.ToString();
                     tcdImage = picArtist3.Image;
                     break;
                 case 4:
-                    SelectArtist = lblArtistArtist4.Text.ToString();
+                    SelectArtist = lblArtistArtist4.Text;
                     SelectBand = lblArtistArtist4.Tag.ToString();
                     SelectAlbum = pnlTitle4.Tag.ToString();
                     tcdImage = picArtist4.Image;
                     break;
                 case 5:
-                    SelectArtist = lblArtistArtist5.Text.ToString();
+                    SelectArtist = lblArtistArtist5.Text;
                     SelectBand = lblArtistArtist5.Tag.ToString();
                     SelectAlbum = pnlTitle5.Tag.ToString();
                     tcdImage = picArtist5.Image;
                     break;
                 case 6:
-                    SelectArtist = lblArtistArtist6.Text.ToString();
+                    SelectArtist = lblArtistArtist6.Text;
                     SelectBand = lblArtistArtist6.Tag.ToString();
                     SelectAlbum = pnlTitle6.Tag.ToString();
                     tcdImage = picArtist6.Image;
                     break;
                 case 7:
-                    SelectArtist = lblArtistArtist7.Text.ToString();
+                    SelectArtist = lblArtistArtist7.Text;
                     SelectBand = lblArtistArtist7.Tag.ToString();
                     SelectAlbum = pnlTitle7.Tag.ToString();
                     tcdImage = picArtist7.Image;
                     break;
                 case 8:
-                    SelectArtist = lblArtistArtist8.Text.ToString();
+                    SelectArtist = lblArtistArtist8.Text;
                     SelectBand = lblArtistArtist8.Tag.ToString();
                     SelectAlbum = pnlTitle8.Tag.ToString();
                     tcdImage = picArtist8.Image;
@@ -856,11 +856,11 @@ namespace WMPRef
                     // row with fewer than seven columns throws after some locals are set, so that
                     // tile is skipped.
                     SelectPosition = lstSongsAlpha.Items[nstart].Text;
-                    SelectURL = lstSongsAlpha.Items[nstart].SubItems[1].Text.ToString();
-                    SelectTitle = lstSongsAlpha.Items[nstart].SubItems[2].Text.ToString();
-                    SelectArtist = lstSongsAlpha.Items[nstart].SubItems[3].Text.ToString();
-                    SelectAlbum = lstSongsAlpha.Items[nstart].SubItems[4].Text.ToString();
-                    SelectDuration = lstSongsAlpha.Items[nstart].SubItems[6].Text.ToString();
+                    SelectURL = lstSongsAlpha.Items[nstart].SubItems[1].Text;
+                    SelectTitle = lstSongsAlpha.Items[nstart].SubItems[2].Text;
+                    SelectArtist = lstSongsAlpha.Items[nstart].SubItems[3].Text;
+                    SelectAlbum = lstSongsAlpha.Items[nstart].SubItems[4].Text;
+                    SelectDuration = lstSongsAlpha.Items[nstart].SubItems[6].Text;
                     switch (ncnt)
                     {
                         case 1:

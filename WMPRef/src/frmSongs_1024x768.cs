@@ -301,7 +301,7 @@ namespace WMPRef
 
         private void LabelMouseLeave(System.Windows.Forms.Label lbl, System.Windows.Forms.Label lblDur, int CurrIndex)
         {
-            if (CurrIndex.ToString().Equals(lblCurrIndex.Text.ToString()))
+            if (CurrIndex.ToString().Equals(lblCurrIndex.Text))
             {
                 return;
             }
@@ -314,7 +314,7 @@ namespace WMPRef
             // lblCurrIndex holds the number of the slot being pressed, as text. Hover changes skip
             // that slot so its pressed look is not overwritten. When it holds "0", no slot matches
             // and all slots react to hover.
-            if (CurrIndex.ToString().Equals(lblCurrIndex.Text.ToString()))
+            if (CurrIndex.ToString().Equals(lblCurrIndex.Text))
             {
                 return;
             }
@@ -323,7 +323,7 @@ namespace WMPRef
 
         private void LabelMouseEnter(System.Windows.Forms.Label lbl, System.Windows.Forms.Label lblDur, int CurrIndex)
         {
-            if (CurrIndex.ToString().Equals(lblCurrIndex.Text.ToString()))
+            if (CurrIndex.ToString().Equals(lblCurrIndex.Text))
             {
                 return;
             }
@@ -335,7 +335,7 @@ namespace WMPRef
         {
             // This is the same pressed-slot guard as PanelMouseLeave, so a slot under the finger
             // keeps its look while it is held down.
-            if (CurrIndex.ToString().Equals(lblCurrIndex.Text.ToString()))
+            if (CurrIndex.ToString().Equals(lblCurrIndex.Text))
             {
                 return;
             }
@@ -581,19 +581,19 @@ namespace WMPRef
                     if (bListByTitle)
                     {
                         string str = lstSongsAlpha.Items[lSongsIndex].Text;
-                        sURL = lstSongsAlpha.Items[lSongsIndex].SubItems[1].Text.ToString();
-                        sTitle = lstSongsAlpha.Items[lSongsIndex].SubItems[2].Text.ToString();
-                        sDuration = lstSongsAlpha.Items[lSongsIndex].SubItems[3].Text.ToString();
-                        sTN = lstSongsAlpha.Items[lSongsIndex].SubItems[4].Text.ToString();
+                        sURL = lstSongsAlpha.Items[lSongsIndex].SubItems[1].Text;
+                        sTitle = lstSongsAlpha.Items[lSongsIndex].SubItems[2].Text;
+                        sDuration = lstSongsAlpha.Items[lSongsIndex].SubItems[3].Text;
+                        sTN = lstSongsAlpha.Items[lSongsIndex].SubItems[4].Text;
                         sFinal = sTitle;
                     }
                     else
                     {
                         string str = lstSongsByTrack.Items[lSongsIndex].Text;
-                        sURL = lstSongsByTrack.Items[lSongsIndex].SubItems[1].Text.ToString();
-                        sTitle = lstSongsByTrack.Items[lSongsIndex].SubItems[2].Text.ToString();
-                        sDuration = lstSongsByTrack.Items[lSongsIndex].SubItems[3].Text.ToString();
-                        sTN = lstSongsByTrack.Items[lSongsIndex].SubItems[4].Text.ToString();
+                        sURL = lstSongsByTrack.Items[lSongsIndex].SubItems[1].Text;
+                        sTitle = lstSongsByTrack.Items[lSongsIndex].SubItems[2].Text;
+                        sDuration = lstSongsByTrack.Items[lSongsIndex].SubItems[3].Text;
+                        sTN = lstSongsByTrack.Items[lSongsIndex].SubItems[4].Text;
                         // In track order each slot shows the number prefix followed by the title.
                         // Alpha order shows the title alone.
                         sFinal = sTN + sTitle;
@@ -915,20 +915,20 @@ namespace WMPRef
         private void lblAddAll_Click(object sender, EventArgs e)
         {
             // Every queued song takes its album from the header label, not from its own row.
-            sAlbum = lblAlbum.Text.ToString();
+            sAlbum = lblAlbum.Text;
 
             // This always walks the by-track list, so the whole disc is queued in track order even
             // while the screen is sorted by title.
             foreach (ListViewItem lvi in lstSongsByTrack.Items)
             {
-                sURL = lvi.SubItems[1].Text.ToString().Trim();
+                sURL = lvi.SubItems[1].Text.Trim();
                 // Subitem 7 is the plain title, without the leading spaces or the " - [artist]"
                 // suffix that the display title in subitem 2 may carry.
-                sTitle = lvi.SubItems[7].Text.ToString().Trim();
+                sTitle = lvi.SubItems[7].Text.Trim();
                 // This strips the parentheses the same way LableMouseClick does. A by-track video
                 // entry " (3:45) \rVideo " becomes "3:45 \rVideo".
-                sDuration = lvi.SubItems[3].Text.ToString().Trim().Replace("(","").Replace(")","");
-                sArtist = lvi.SubItems[5].Text.ToString().Trim();
+                sDuration = lvi.SubItems[3].Text.Trim().Replace("(","").Replace(")","");
+                sArtist = lvi.SubItems[5].Text.Trim();
                 cFormRef.FRMQueue_1024x768.AddSongToQueue(sURL, sArtist, sTitle, sAlbum, sDuration);
             } 
             
@@ -1134,7 +1134,7 @@ namespace WMPRef
                 // The cover is keyed by the first alphabetical file. If there are no songs, the
                 // index throws and the error dialog is shown, but the rest of the method still
                 // runs. Refresh makes picMainCover_Paint draw again with the new Tag.
-                picMainCover.Tag = lstSongsAlpha.Items[0].SubItems[1].Text.ToString();
+                picMainCover.Tag = lstSongsAlpha.Items[0].SubItems[1].Text;
                 picMainCover.Refresh();
             }
             catch (Exception ex)
@@ -1148,10 +1148,10 @@ namespace WMPRef
                 for (nRow = 0; nRow < NumRowsA; nRow++)
                 {
                     string str = lstSongsAlpha.Items[nRow].Text;
-                    sURL = lstSongsAlpha.Items[nRow].SubItems[1].Text.ToString();
-                    sTitle = lstSongsAlpha.Items[nRow].SubItems[2].Text.ToString();
-                    sDuration = lstSongsAlpha.Items[nRow].SubItems[3].Text.ToString();
-                    sTN = lstSongsAlpha.Items[nRow].SubItems[4].Text.ToString();
+                    sURL = lstSongsAlpha.Items[nRow].SubItems[1].Text;
+                    sTitle = lstSongsAlpha.Items[nRow].SubItems[2].Text;
+                    sDuration = lstSongsAlpha.Items[nRow].SubItems[3].Text;
+                    sTN = lstSongsAlpha.Items[nRow].SubItems[4].Text;
                     // The first alphabetical page gets two extra leading spaces. ScrollSongs
                     // builds later pages without them, so page 1 and later pages are indented
                     // differently in alpha mode.
@@ -1249,10 +1249,10 @@ namespace WMPRef
                 for (nRow = 0; nRow < NumRowsT; nRow++)
                 {
                     string str = lstSongsByTrack.Items[nRow].Text;
-                    sURL = lstSongsByTrack.Items[nRow].SubItems[1].Text.ToString();
-                    sTitle = lstSongsByTrack.Items[nRow].SubItems[2].Text.ToString();
-                    sDuration = lstSongsByTrack.Items[nRow].SubItems[3].Text.ToString();
-                    sTN = lstSongsByTrack.Items[nRow].SubItems[4].Text.ToString();
+                    sURL = lstSongsByTrack.Items[nRow].SubItems[1].Text;
+                    sTitle = lstSongsByTrack.Items[nRow].SubItems[2].Text;
+                    sDuration = lstSongsByTrack.Items[nRow].SubItems[3].Text;
+                    sTN = lstSongsByTrack.Items[nRow].SubItems[4].Text;
                     // The track prefix goes in front of the stored title. For example, "   3."
                     // followed by the title shows the number at the left of the slot.
                     sFinal = sTN + sTitle;
