@@ -563,8 +563,8 @@ namespace WMPRef
 
               
                 // The image is read through a stream that is closed afterwards, so the .jpg on
-                // disk is not kept locked. Image.FromFile, used in the app image steps, keeps the file
-                // open.
+                // disk is not kept locked. The Cover.jpg and Folder.jpg steps copy what Image.FromFile
+                // reads for the same reason; the program's own images are read with it directly.
                 using (System.IO.Stream s = new System.IO.FileStream(CoverFilename, System.IO.FileMode.Open))
                 {
                     Cover = System.Drawing.Image.FromStream(s);
