@@ -1806,17 +1806,8 @@ namespace WMPRef
                         }
                     }
 
-                    try
-                    {
-                        // A Track value that is not an int, such as a database null, counts as
-                        // track 0.
-                        nTN = rdrByTrack["Track"] is int ? (int)rdrByTrack["Track"] : 0;
-                    }
-                    catch (Exception ex)
-                    {
-                        frmError error = new frmError();
-                        error.ShowErrorDialog(ex.StackTrace, ex.Message, ClassName, ThisMethodName);
-                    }
+                    // A Track value that is not an int, such as a database null, counts as track 0.
+                    nTN = rdrByTrack["Track"] is int ? (int)rdrByTrack["Track"] : 0;
 
                     // Only a video with no known duration trims to exactly "Video", and such rows
                     // get a blank prefix instead of a number. A video with a duration trims to
@@ -2055,15 +2046,7 @@ namespace WMPRef
                         }
                     }
 
-                    try
-                    {
-                        nTN = rdrByTrack["Track"] is int ? (int)rdrByTrack["Track"] : 0;
-                    }
-                    catch (Exception ex)
-                    {
-                        frmError error = new frmError();
-                        error.ShowErrorDialog(ex.StackTrace, ex.Message, ClassName, ThisMethodName);
-                    }
+                    nTN = rdrByTrack["Track"] is int ? (int)rdrByTrack["Track"] : 0;
 
                     if (sDuration.Trim() == "Video")
                     {
