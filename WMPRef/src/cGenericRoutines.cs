@@ -433,10 +433,8 @@ namespace WMPRef
                     
                     System.Drawing.Image Cover = cFormRef.FRMImages.picTemp.Image;
                     // The picture is saved and read back under the same cleaned name.
-                    Cover.Save(Path + CleanFileName(Album.Replace("&&", "&")) + ".jpg");
-
-
                     string CoverFilename = Path + CleanFileName(Album.Replace("&&", "&")) + ".jpg";
+                    Cover.Save(CoverFilename);
 
                     VVX_ImageTools vvhImage = new VVX_ImageTools(CoverFilename, byOpacity);
                     bFoundImage = vvhImage.DoShowImageAndReflection(gdi, nPosX, nPosY, nSourceHeight, nSourceWidth, VVX_ImageTools.Mirror.Below);
